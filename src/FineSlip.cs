@@ -1,0 +1,31 @@
+using UnityEngine;
+
+public class FineSlip : MonoBehaviour {
+
+	public GameObject FineSlip1;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+
+		// Runs every frame while active, so a new two second call is queued each frame until the
+		// slip hides.
+		Invoke ("t2", 2f);
+	}
+
+	void  t2(){
+
+	
+
+		int a = PlayerPrefs.GetInt ("P");
+		// Takes 50 from "P" with no lower bound, so the stored points can go negative.
+		a -= 50;
+		PlayerPrefs.SetInt ("P", a);
+
+		// Hiding the slip stops Update from queuing more fines.
+		FineSlip1.SetActive(false);
+
+	}
+}

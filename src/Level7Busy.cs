@@ -1,0 +1,31 @@
+using UnityEngine;
+
+public class Level7Busy : MonoBehaviour
+{
+    public GameObject Car;
+    public GameObject Level7;
+
+    public GameObject Level8;
+
+    public GameObject Pannel;
+    public GameObject BlackPannel;
+    /// <summary>
+    /// Ends this level and starts the next one. The car must be non-kinematic with its controller
+    /// on, or it cannot be driven in Level8.
+    /// </summary>
+    public void Busy()
+    {
+        Car.GetComponent<Rigidbody>().isKinematic = false;
+        Car.GetComponent<RCCCarControllerV2>().enabled = true;
+        Level7.SetActive(false);
+        Level8.SetActive(true);
+        Pannel.SetActive(false);
+        BlackPannel.SetActive(true);
+        // The black panel covers the level switch for 2 seconds before t1 hides it.
+        Invoke("t1", 2f);
+    }
+    void t1()
+    {
+        BlackPannel.SetActive(false);
+    }
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class Level9PositionScript : MonoBehaviour
+{
+    public GameObject Level2Position;
+    void OnTriggerEnter(Collider Col)
+    {
+        // Only the player's collider switches off this level's CarPositionLevel9 component; any
+        // other collider is ignored.
+        if (Col.gameObject.tag == "Player")
+        {
+            Level2Position.GetComponent<CarPositionLevel9>().enabled = false;
+        }
+    }
+}
