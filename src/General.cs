@@ -21,7 +21,7 @@ public class General : MonoBehaviour {
             // Camera mode places the canvas at a camera plane instead of drawing over everything,
             // as overlay mode does.
             RccCanvas.GetComponentInChildren<Canvas>().renderMode = RenderMode.ScreenSpaceCamera;
-            if (AppInstallAD.adOn) {
+            if (BillBoards.adOn) {
                 BannerAds.SetActive(true);
             }
             Ad_Camera.SetActive(true);

@@ -35,9 +35,9 @@ using StartApp;
         public float speed;
         void FixedUpdate()
         {
-            // The banner follows AppInstallAD.adOn every physics step, so a change to that flag
+            // The banner follows BillBoards.adOn every physics step, so a change to that flag
             // shows up without any other call.
-            if (AppInstallAD.adOn)
+            if (BillBoards.adOn)
             {
                 BannerAd.SetActive(true);
             }

@@ -1,0 +1,57 @@
+// Stand-in for the Google Mobile Ads plug-in (GoogleMobileAds.Api), native app-install ads only. Nothing is
+// fetched: a load succeeds with a blank icon unless the host has set AdLoader.failWith.
+using System;
+using UnityEngine;
+
+namespace GoogleMobileAds.Api
+{
+    public class AdRequest
+    {
+        public class Builder
+        {
+            public AdRequest Build() => new AdRequest();
+        }
+    }
+
+    public class AdFailedToLoadEventArgs : EventArgs
+    {
+        public string Message;
+    }
+
+    public class NativeAppInstallAdEventArgs : EventArgs
+    {
+        public NativeAppInstallAd nativeAd;
+    }
+
+    public class NativeAppInstallAd
+    {
+        readonly Texture2D icon = new Texture2D(1, 1);
+        /// <summary>The object registered as the ad's icon, for clicks.</summary>
+        public GameObject iconObject;
+        public Texture2D GetIconTexture() => icon;
+        public bool RegisterIconImageGameObject(GameObject go) { iconObject = go; return true; }
+    }
+
+    public class AdLoader
+    {
+        /// <summary>Set by the host: the next loads fail with this message (no fill) until it is null again.</summary>
+        public static string failWith;
+        static AdLoader() { Engine.Resetting += () => failWith = null; }
+
+        public event EventHandler<NativeAppInstallAdEventArgs> OnNativeAppInstallAdLoaded;
+        public event EventHandler<AdFailedToLoadEventArgs> OnAdFailedToLoad;
+
+        public void LoadAd(AdRequest request)
+        {
+            if (failWith != null) OnAdFailedToLoad?.Invoke(this, new AdFailedToLoadEventArgs { Message = failWith });
+            else OnNativeAppInstallAdLoaded?.Invoke(this, new NativeAppInstallAdEventArgs { nativeAd = new NativeAppInstallAd() });
+        }
+
+        public class Builder
+        {
+            public Builder(string adUnitId) { }
+            public Builder ForNativeAppInstallAd() => this;
+            public AdLoader Build() => new AdLoader();
+        }
+    }
+}
