@@ -31,14 +31,12 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour
 
     public void PurchaseCar2()
     {
-            // The balance checked here is lower than the amount subtracted below, so a purchase
-            // can leave "P" negative: with 1450 credits the balance becomes 1450 - 45000 = -43550.
-            // Each PurchaseCarN follows this same check-then-subtract shape with its own pair of
-            // numbers.
+            // The price checked here is the price taken below, so "P" never goes below zero.
+            // Each PurchaseCarN follows this same check-then-subtract shape with its own price.
             if (PlayerPrefs.GetInt("P") >= 1450)
 			{
 				int a = PlayerPrefs.GetInt("P");
-				a -= 45000;
+				a -= 1450;
 				PlayerPrefs.SetInt("P", a);
 				// Setting the flag to 1 is what Update reads to unlock the car; calling this again
 				// subtracts the price again, since nothing checks whether the flag is already set.
@@ -57,7 +55,7 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour
             if (PlayerPrefs.GetInt("P") >= 1670)
 			{
 				int a = PlayerPrefs.GetInt("P");
-				a -= 55000;
+				a -= 1670;
 				PlayerPrefs.SetInt("P", a);
 				PlayerPrefs.SetInt("PURCar3", 1);
 			}
@@ -72,7 +70,7 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour
             if (PlayerPrefs.GetInt("P") >= 1990)
 			{
 				int a = PlayerPrefs.GetInt("P");
-				a -= 60000;
+				a -= 1990;
                 PlayerPrefs.SetInt("P", a);
                 PlayerPrefs.SetInt("PURCar4", 1);
 			}
@@ -87,7 +85,7 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour
             if (PlayerPrefs.GetInt("P") >= 2310)
 			{
 				int a = PlayerPrefs.GetInt("P");
-				a -= 65000;
+				a -= 2310;
                 PlayerPrefs.SetInt("P", a);
                 PlayerPrefs.SetInt("PURCar5", 1);
 			}
@@ -102,7 +100,7 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour
             if (PlayerPrefs.GetInt("P") >= 2730)
 			{
 				int a = PlayerPrefs.GetInt("P");
-				a -= 70000;
+				a -= 2730;
                 PlayerPrefs.SetInt("P", a);
                 PlayerPrefs.SetInt("PURCar6", 1);
 			}
@@ -117,7 +115,7 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour
             if (PlayerPrefs.GetInt("P") >= 3250)
 			{
 				int a = PlayerPrefs.GetInt("P");
-				a -= 75000;
+				a -= 3250;
                 PlayerPrefs.SetInt("P", a);
                 PlayerPrefs.SetInt("PURCar7", 1);
 			}
@@ -132,7 +130,7 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour
             if (PlayerPrefs.GetInt("P") >= 3870)
 			{
 				int a = PlayerPrefs.GetInt("P");
-				a -= 80000;
+				a -= 3870;
                 PlayerPrefs.SetInt("P", a);
                 PlayerPrefs.SetInt("PURCar8", 1);
 			}
@@ -147,7 +145,7 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour
             if (PlayerPrefs.GetInt("P") >= 4590)
 			{
 				int a = PlayerPrefs.GetInt("P");
-				a -= 85000;
+				a -= 4590;
                 PlayerPrefs.SetInt("P", a);
                 PlayerPrefs.SetInt("PURCar9", 1);
 			}
@@ -159,12 +157,10 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour
 	
 		public void PurchaseCar10()
     {
-            // For car 10 the subtracted amount (10000) is larger than the threshold (5410), so a
-            // balance between 5410 and 9999 also ends below zero.
             if (PlayerPrefs.GetInt("P") >= 5410)
 			{
 				int a = PlayerPrefs.GetInt("P");
-				a -= 10000;
+				a -= 5410;
                 PlayerPrefs.SetInt("P", a);
                 PlayerPrefs.SetInt("PURCar10", 1);
 			}
