@@ -15,6 +15,13 @@ public abstract class NewRun
         Engine.Reset();
     }
 
+    /// <summary>A new run on a newly installed app: no PlayerPrefs.</summary>
+    protected static void NewInstall()
+    {
+        Engine.Reset();
+        PlayerPrefs.DeleteAll();
+    }
+
     protected static int P => PlayerPrefs.GetInt("P");
 
     protected static GameObject Obj(string name, bool active = true)
