@@ -10,9 +10,9 @@ public class FineSlip : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 
-		// Runs every frame while active, so a new two second call is queued each frame until the
-		// slip hides.
-		Invoke ("t2", 2f);
+		// Runs every frame while active, but queues the two second call only when none is pending,
+		// so one shown slip takes one fine.
+		if (!IsInvoking ("t2")) Invoke ("t2", 2f);
 	}
 
 	void  t2(){

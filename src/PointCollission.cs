@@ -24,11 +24,9 @@ public class PointCollission : MonoBehaviour {
             }
             else
             {                
-                PointCollection.ArrowRotationGameObject = null;
-                PointCollection.ArrowRotationGameObject.gameObject.transform.rotation = Quaternion.identity;
-
-                PointCollection.ArrowRotationGameObject = transform.root.GetComponent<PointCollection>().Points[++index];
+                transform.root.GetComponent<PointCollection>().Points[index].transform.rotation = Quaternion.identity;
                 transform.root.GetComponent<PointCollection>().Points[index].SetActive(false);
+                PointCollection.ArrowRotationGameObject = null;
                 
 
             }
