@@ -31,7 +31,12 @@ namespace UnityEngine
     }
     public class MeshRenderer : Renderer { }
 
-    public class Mesh : Object { }
+    public class Mesh : Object
+    {
+        public Vector3[] vertices;
+        public int[] triangles;
+        public Vector2[] uv, uv2;
+    }
 
     public class Texture : Object
     {
