@@ -20,6 +20,16 @@ public static class DrivingScene
         return scene;
     }
 
+    /// <summary>The app as a player reaches the drive: the main menu sets up the ad networks, then the drive loads.</summary>
+    public static void LoadFromMainMenu()
+    {
+        MainMenuScene.Build();
+        Engine.Run(1);
+        Application.LoadLevel("Environment");
+        Engine.Run(1);
+        Engine.AdsShown.Clear();
+    }
+
     public static Collider Collider(this Scene scene, string name, string tag)
     {
         scene[name].tag = tag;

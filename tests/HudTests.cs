@@ -50,11 +50,7 @@ public class HudTests : NewRun
     [Fact]
     public void PauseHoldsMutesShowsOneAdAndStopsTime()
     {
-        MainMenuScene.Build();
-        Engine.Run(1);
-        Application.LoadLevel("Environment");
-        Engine.Run(1);
-        Engine.AdsShown.Clear();
+        DrivingScene.LoadFromMainMenu();
         var scene = Hud();
         var buttons = scene.Add<ButtonsCode>("HUD");
         Engine.Run(1);
@@ -191,11 +187,7 @@ public class HudTests : NewRun
     [Fact]
     public void RedLightFinesAndSignalsSwitch()
     {
-        MainMenuScene.Build();
-        Engine.Run(1);
-        Application.LoadLevel("Environment");
-        Engine.Run(1);
-        Engine.AdsShown.Clear();
+        DrivingScene.LoadFromMainMenu();
         var scene = Hud();
         Banks(scene, "F2", true);
         Banks(scene, "F3", true);

@@ -164,14 +164,9 @@ public class RideTests : NewRun
 
     static readonly int[] Fares = { 0, 120, 120, 150, 130, 120, 120, 120, 120, 120, 120 };
 
-    /// <summary>The app as a player reaches the drive: the main menu sets up the ad networks, then the drive loads.</summary>
     static Scene FromMainMenuToDrive()
     {
-        MainMenuScene.Build();
-        Engine.Run(1);
-        Application.LoadLevel("Environment");
-        Engine.Run(1);
-        Engine.AdsShown.Clear();
+        DrivingScene.LoadFromMainMenu();
         return DrivingScene.Build();
     }
 
