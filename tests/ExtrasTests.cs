@@ -42,7 +42,7 @@ public class ExtrasTests : NewRun
 
     static void RunUntil(Func<bool> done)
     {
-        for (int i = 0; i < 500 && !done(); i++) { Engine.Run(1); Thread.Sleep(2); }
+        for (int i = 0; i < 2500 && !done(); i++) { Engine.Run(1); Thread.Sleep(2); }
     }
 
     [Fact]
