@@ -14,13 +14,10 @@ namespace UnityEngine
         public static float timeScale = 1f;
     }
 
-    public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
-
     public struct Touch
     {
         public Vector2 position;
         public Vector2 deltaPosition;
-        public TouchPhase phase;
     }
 
     /// <summary>Keys and touches come from the host: a pressed key counts as down during the next frame only.</summary>
