@@ -122,9 +122,9 @@ public class ButtonsCode : MonoBehaviour {
 	public void RightButton(){
 
 
-		// count only ever holds 0 or 1. The first press turns on all ten right lights and turns
-		// off the left ones. The next press turns all twenty off.
-		if(count==0){
+		// While the right lights are off, a press turns on all ten right lights and turns off the
+		// left ones. While they are on, it turns all twenty off.
+		if(!RightLight1.activeSelf){
 			LeftLight1.SetActive(false);
 			RightLight1.SetActive(true);
 
@@ -157,7 +157,7 @@ public class ButtonsCode : MonoBehaviour {
 
 			count++;
 
-		} else if(count==1){
+		} else if(RightLight1.activeSelf){
 			LeftLight1.SetActive(false);
 			RightLight1.SetActive(false);
 

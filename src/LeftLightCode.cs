@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Toggles the left indicator on and off; count only ever holds 0 or 1.
+/// Toggles the left indicator on and off, by whether the left lights are on.
 /// </summary>
 public class LeftLightCode : MonoBehaviour {
     public GameObject RightLight1;
@@ -25,7 +25,8 @@ public class LeftLightCode : MonoBehaviour {
     public GameObject RightLight10;
     public GameObject LeftLight10;
     /// <summary>
-    /// Starts at 0, so the first press turns the left lights on.
+    /// 1 after this button turned the left lights on, 0 after it turned them off. The lights decide
+    /// what a press does.
     /// </summary>
     int count;
     
@@ -37,7 +38,7 @@ public class LeftLightCode : MonoBehaviour {
     /// </summary>
     public void LeftButton()
     {
-        if (count == 0)
+        if (!LeftLight1.activeSelf)
         {
             // Each right light is switched off as its left light comes on, so only the left side
             // shows.
@@ -63,7 +64,7 @@ public class LeftLightCode : MonoBehaviour {
             LeftLight10.SetActive(true);
             count++;
         }
-        else if (count == 1)
+        else if (LeftLight1.activeSelf)
         {
             // Both sides are cleared here, so right lights turned on elsewhere also go off.
             LeftLight1.SetActive(false);

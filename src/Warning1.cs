@@ -11,9 +11,9 @@ public class Warning1 : MonoBehaviour
     void Update()
     {
    
-   // Called from Update, so a new two-second Invoke is queued on every frame; the first ones fire
-   // about two seconds in and each later one sets the object inactive again.
-   Invoke("t1",2f);
+   // Called from Update, but queues the two-second Invoke only when none is pending, so a warning
+   // shown again stays for its own two seconds.
+   if (!IsInvoking("t1")) Invoke("t1",2f);
     }
 
 void t1()

@@ -35,6 +35,7 @@ public class HudTests : NewRun
         var right = scene.Add<ButtonsCode>("HUD");
         var left = scene.Add<LeftLightCode>("LeftButton");
         bool[] Side(string s) => Enumerable.Range(1, 10).Select(k => scene[$"{s}Light{k}"].activeSelf).Distinct().ToArray();
+        scene.Set(false, Enumerable.Range(1, 10).SelectMany(k => new[] { $"RightLight{k}", $"LeftLight{k}" }).ToArray());
         right.RightButton();
         Assert.Equal(new[] { true }, Side("Right"));
         Assert.Equal(new[] { false }, Side("Left"));
@@ -44,7 +45,7 @@ public class HudTests : NewRun
         left.LeftButton();
         Assert.Equal(new[] { false }, Side("Left"));
         right.RightButton();
-        Assert.Equal(new[] { false }, Side("Right"));
+        Assert.Equal(new[] { true }, Side("Right"));
     }
 
     [Fact]
@@ -235,6 +236,9 @@ public class HudTests : NewRun
         Assert.True(scene["Warning11"].activeSelf && scene["LastWarningPannel"].activeSelf);
         Engine.RunSeconds(0.2f);
         Assert.False(scene["Warning11"].activeSelf || scene["LastWarningPannel"].activeSelf);
+        scene["Warning11"].SetActive(true);
+        Engine.RunSeconds(1);
+        Assert.True(scene["Warning11"].activeSelf);
     }
 
     [Fact]
