@@ -2,11 +2,13 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.UI;
 
 public class MainMenuScene
 {
     public MainMenuCode Menu;
     public SettingPannel Settings;
+    public Share Share;
     public AudioSource Music;
     public GameObject ClaimPannel, ExitPannel, SettingPannel, BannerAd, Bar, AdContainer;
 
@@ -42,6 +44,14 @@ public class MainMenuScene
         menu.speed = 500f;
         s.Menu = menu;
 
+        var share = menu.sharep.AddComponent<Share>();
+        share.Click = menu.Click;
+        share.Buttons = new[] { menu.playp, menu.ratep, menu.morep, menu.privacyp };
+        foreach (var b in share.Buttons) b.AddComponent<Image>();
+        share.buttonShare = menu.sharep.AddComponent<Image>();
+        share.mensaje = "Drive my taxi with me!";
+        s.Share = share;
+
         var settings = s.SettingPannel.AddComponent<SettingPannel>();
         settings.MusicOn = Make("MusicOn");
         settings.MusicOff = Make("MusicOff", active: false);
@@ -66,7 +76,7 @@ public class MainMenuScene
     public Dictionary<string, Action> Buttons() => new Dictionary<string, Action>(StringComparer.OrdinalIgnoreCase)
     {
         ["Claim"] = Menu.Claim, ["play"] = Menu.play, ["rate"] = Menu.RateUs, ["more"] = Menu.More,
-        ["privacy"] = Menu.PrivacyPolicy, ["share"] = Menu.Share, ["setting"] = Menu.Setting,
+        ["privacy"] = Menu.PrivacyPolicy, ["share"] = () => { Menu.Share(); Share.ButtonShare(); }, ["setting"] = Menu.Setting,
         ["exit"] = Menu.Exit, ["yes"] = Menu.Yes, ["no"] = Menu.No,
         ["musicon"] = Settings.MButtonOn, ["musicoff"] = Settings.MButtonOff, ["cross"] = Settings.Cross,
         ["space"] = () => Input.PressKey("space"),

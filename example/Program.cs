@@ -1,6 +1,7 @@
 // The start: Unity's part for the first scene. Builds the main menu, runs frames, taps the buttons named on the
 // command line (running a second of frames after each) and prints what came of it.
 using System;
+using System.Linq;
 using UnityEngine;
 
 class Program
@@ -26,6 +27,7 @@ class Program
         Console.WriteLine($"P {PlayerPrefs.GetInt("P")}");
         Console.WriteLine($"Ads shown: {string.Join(", ", Engine.AdsShown)}");
         Console.WriteLine($"URLs opened: {string.Join(", ", Application.OpenedURLs)}");
+        Console.WriteLine($"Share intents started: {string.Join(", ", AndroidJavaObject.ActivitiesStarted.Select(i => $"{((AndroidJavaObject)i.extras["android.intent.extra.STREAM"]).value} \"{i.extras["android.intent.extra.TEXT"]}\""))}");
         Console.WriteLine($"Quit: {(Application.QuitRequested ? "yes" : "no")}");
         Console.WriteLine($"Scene loaded: {Application.loadedLevelName ?? "none"}");
         Console.WriteLine($"PlayerPrefs kept in {Application.persistentDataPath}");
