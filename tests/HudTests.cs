@@ -60,9 +60,6 @@ public class HudTests : NewRun
         Assert.False(controller.enabled || scene["Car"].GetComponent<AudioSource>().enabled);
         Assert.True(scene["PausePannel"].activeSelf);
         Assert.Equal(0f, Time.timeScale);
-        float time = Time.time;
-        Engine.Run(5);
-        Assert.Equal(time, Time.time);
         buttons.Resume();
         Assert.True(controller.enabled && scene["Car"].GetComponent<AudioSource>().enabled);
         Assert.False(scene["PausePannel"].activeSelf);

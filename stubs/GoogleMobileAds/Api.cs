@@ -13,10 +13,7 @@ namespace GoogleMobileAds.Api
         }
     }
 
-    public class AdFailedToLoadEventArgs : EventArgs
-    {
-        public string Message;
-    }
+    public class AdFailedToLoadEventArgs : EventArgs { }
 
     public class NativeAppInstallAdEventArgs : EventArgs
     {
@@ -26,10 +23,8 @@ namespace GoogleMobileAds.Api
     public class NativeAppInstallAd
     {
         readonly Texture2D icon = new Texture2D(1, 1);
-        /// <summary>The object registered as the ad's icon, for clicks.</summary>
-        public GameObject iconObject;
         public Texture2D GetIconTexture() => icon;
-        public bool RegisterIconImageGameObject(GameObject go) { iconObject = go; return true; }
+        public bool RegisterIconImageGameObject(GameObject go) => true;
     }
 
     public class AdLoader
@@ -43,7 +38,7 @@ namespace GoogleMobileAds.Api
 
         public void LoadAd(AdRequest request)
         {
-            if (failWith != null) OnAdFailedToLoad?.Invoke(this, new AdFailedToLoadEventArgs { Message = failWith });
+            if (failWith != null) OnAdFailedToLoad?.Invoke(this, new AdFailedToLoadEventArgs());
             else OnNativeAppInstallAdLoaded?.Invoke(this, new NativeAppInstallAdEventArgs { nativeAd = new NativeAppInstallAd() });
         }
 

@@ -6,13 +6,7 @@ namespace GooglePlayGames
 {
     public class PlayGamesUserProfile
     {
-        public PlayGamesUserProfile(string displayName, string playerId, string avatarUrl)
-        {
-            this.displayName = displayName; this.playerId = playerId; this.avatarUrl = avatarUrl;
-        }
-        public string displayName { get; }
-        public string playerId { get; }
-        public string avatarUrl { get; }
+        public PlayGamesUserProfile(string displayName, string playerId, string avatarUrl) { }
     }
 
     public interface TokenClient { }

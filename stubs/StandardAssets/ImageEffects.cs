@@ -28,14 +28,12 @@ namespace UnityStandardAssets.ImageEffects
     public static class ImageEffects
     {
         /// <summary>What the last distortion pass was handed.</summary>
-        public static Material lastMaterial;
         public static float lastAngle;
         public static Vector2 lastCenter, lastRadius;
-        public static RenderTexture lastDestination;
 
         public static void RenderDistortion(Material material, RenderTexture source, RenderTexture destination, float angle, Vector2 center, Vector2 radius)
         {
-            lastMaterial = material; lastAngle = angle; lastCenter = center; lastRadius = radius; lastDestination = destination;
+            lastAngle = angle; lastCenter = center; lastRadius = radius;
         }
     }
 }

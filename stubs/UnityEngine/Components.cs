@@ -44,7 +44,7 @@ namespace UnityEngine
         public int height { get; protected set; }
     }
 
-    public enum TextureFormat { RGB24 = 3, RGBA32 = 4 }
+    public enum TextureFormat { RGB24 = 3 }
 
     /// <summary>A texture of RGB pixels; the renderer is a stand-in, so ReadPixels reads blank (black) pixels.</summary>
     public class Texture2D : Texture
@@ -116,9 +116,7 @@ namespace UnityEngine
     public class AudioSource : Behaviour
     {
         public float volume = 1f;
-        /// <summary>Names of the clips asked to play at a point, in order.</summary>
-        public static readonly System.Collections.Generic.List<string> ClipsPlayed = new System.Collections.Generic.List<string>();
-        public static void PlayClipAtPoint(AudioClip clip, Vector3 position) => ClipsPlayed.Add(clip ? clip.name : null);
+        public static void PlayClipAtPoint(AudioClip clip, Vector3 position) { }
     }
 
     public class Animation : Behaviour
@@ -138,7 +136,7 @@ namespace UnityEngine
     public class Collider : Component { }
     public class BoxCollider : Collider { }
 
-    public enum RenderMode { ScreenSpaceOverlay, ScreenSpaceCamera, WorldSpace }
+    public enum RenderMode { ScreenSpaceOverlay, ScreenSpaceCamera }
 
     public class Canvas : Behaviour
     {

@@ -12,11 +12,9 @@ namespace UnityEngine
     {
         static readonly HttpClient http = new HttpClient { Timeout = TimeSpan.FromSeconds(10) };
         readonly Task<byte[]> download;
-        public readonly string url;
 
         public WWW(string url)
         {
-            this.url = url;
             download = Task.Run(() => Read(url));
         }
 

@@ -4,10 +4,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-public class AdFinishedEventArgs : EventArgs
-{
-    public bool IsCompletedView;
-}
+public class AdFinishedEventArgs : EventArgs { }
 
 public static class Vungle
 {
@@ -24,6 +21,6 @@ public static class Vungle
     {
         if (!loaded.Remove(placementId)) return;
         Engine.AdsShown.Add("Vungle " + placementId);
-        onAdFinishedEvent?.Invoke(placementId, new AdFinishedEventArgs { IsCompletedView = true });
+        onAdFinishedEvent?.Invoke(placementId, new AdFinishedEventArgs());
     }
 }

@@ -1,4 +1,5 @@
-// Stand-in for Unity's UI (UnityEngine.UI): text and image components that keep what they are given.
+// Stand-in for Unity's UI (UnityEngine.UI): text and image components that keep what they are given; and the
+// UnityEngine.SceneManagement namespace, which the scripts name and use nothing of.
 namespace UnityEngine.UI
 {
     public class Text : Behaviour
@@ -9,7 +10,6 @@ namespace UnityEngine.UI
     public class Image : Behaviour
     {
         public Color color = Color.white;
-        public Sprite sprite;
     }
 }
 
