@@ -29,7 +29,7 @@ namespace GoogleMobileAds.Api
 
     public class AdLoader
     {
-        /// <summary>Set by the host: the next loads fail with this message (no fill) until it is null again.</summary>
+        /// <summary>Set by the host: the next loads fail (no fill) until it is null again.</summary>
         public static string failWith;
         static AdLoader() { Engine.Resetting += () => failWith = null; }
 
