@@ -88,6 +88,7 @@ public class DropTrigger : MonoBehaviour
     public void Skip()
     {
 		  PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") + 120);
+	     CancelInvoke("t3");
 	     TextCashReceived.SetActive(false);
 		Glow.SetActive(false);
 		MapCamera2.SetActive(false);
@@ -137,6 +138,7 @@ public class DropTrigger : MonoBehaviour
 	public void t5()
 	{
 		   Count.count++;
+		DropCamera.SetActive(false);
 		DropMan.SetActive(false);
 		DropDoor.SetActive(false);
 		ManSittingPannel.SetActive(false);

@@ -59,7 +59,7 @@ public class DropTrigger10 : MonoBehaviour
 		{
 			
 			// The car is frozen both by disabling its controller and by making its rigidbody
-			// kinematic. t5 undoes both.
+			// kinematic. General.Next turns the controller back on, then t5 clears the kinematic flag.
 			Car.GetComponent<RCCCarControllerV2>().enabled=false;
 			DropPannel.SetActive(true);
 			DropCamera.SetActive(true);
@@ -85,6 +85,7 @@ public class DropTrigger10 : MonoBehaviour
     public void Skip()
     {
 		  PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") + 120);
+	     CancelInvoke("t3");
 	     TextCashReceived.SetActive(false);
 		Glow.SetActive(false);
 		MapCamera2.SetActive(false);
@@ -131,6 +132,7 @@ public class DropTrigger10 : MonoBehaviour
 	public void t5()
 	{
 		   Count.count++;
+		DropCamera.SetActive(false);
 		DropMan.SetActive(false);
 		DropDoor.SetActive(false);
 		ManSittingPannel.SetActive(false);

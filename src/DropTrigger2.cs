@@ -58,7 +58,8 @@ public class DropTrigger2 : MonoBehaviour
 		if (col.gameObject.tag=="Player")
 		{
 			
-			// Controller off plus a kinematic body keeps the car still until t5 reverses both.
+			// Controller off plus a kinematic body keeps the car still until General.Next turns the
+			// controller back on and calls t5, which clears the kinematic flag.
 			Car.GetComponent<RCCCarControllerV2>().enabled=false;
 			DropPannel.SetActive(true);
 			DropCamera.SetActive(true);
@@ -84,6 +85,7 @@ public class DropTrigger2 : MonoBehaviour
     public void Skip()
     {
          PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") + 120);
+	     CancelInvoke("t3");
 	     TextCashReceived.SetActive(false);
 		Glow.SetActive(false);
 		MapCamera2.SetActive(false);

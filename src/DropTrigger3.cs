@@ -57,7 +57,7 @@ public class DropTrigger3 : MonoBehaviour
 		if (col.gameObject.tag=="Player")
 		{
 			
-			// Freezes the car by input and by physics. Both are restored in t5.
+			// Freezes the car by input and by physics. General.Next restores the input, t5 the physics.
 			Car.GetComponent<RCCCarControllerV2>().enabled=false;
 			DropPannel.SetActive(true);
 			DropCamera.SetActive(true);
@@ -83,6 +83,7 @@ public class DropTrigger3 : MonoBehaviour
     public void Skip()
     {
          PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") + 150);
+	     CancelInvoke("t3");
 	     TextCashReceived.SetActive(false);
 		Glow.SetActive(false);
 		MapCamera2.SetActive(false);

@@ -57,8 +57,8 @@ public class DropTrigger4 : MonoBehaviour
 		if (col.gameObject.tag=="Player")
 		{
 			
-			// Disabling control and making the body kinematic stop the car completely. t5 reverses
-			// both.
+			// Disabling control and making the body kinematic stop the car completely. General.Next
+			// turns the controller back on and calls t5, which clears the kinematic flag.
 			Car.GetComponent<RCCCarControllerV2>().enabled=false;
 			DropPannel.SetActive(true);
 			DropCamera.SetActive(true);
@@ -84,6 +84,7 @@ public class DropTrigger4 : MonoBehaviour
     public void Skip()
     {
          PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") + 130);
+	     CancelInvoke("t3");
 	     TextCashReceived.SetActive(false);
 		Glow.SetActive(false);
 		MapCamera2.SetActive(false);

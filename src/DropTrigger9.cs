@@ -75,6 +75,7 @@ public class DropTrigger9 : MonoBehaviour {
 		// Each Skip press adds 120 to "P". A missing key reads as 0, so the first payout stores
 		// 120.
 		PlayerPrefs.SetInt("P",PlayerPrefs.GetInt("P")+120);
+		CancelInvoke("t3");
 		TextCashReceived.SetActive(false);
 		Glow.SetActive(false);
 		MapCamera2.SetActive(false);
@@ -116,6 +117,7 @@ public class DropTrigger9 : MonoBehaviour {
 	public void t5()
 	{
 		Count.count++;
+		DropCamera.SetActive(false);
 		DropMan.SetActive(false);
 		DropDoor.SetActive(false);
 		ManSittingPannel.SetActive(false);

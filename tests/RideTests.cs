@@ -226,9 +226,11 @@ public class RideTests : NewRun
             foreach (var level in general.Levels) level.SetActive(level == scene[$"Level{n}"]);
             scene["Car"].GetComponent<RCCCarControllerV2>().enabled = false;
             scene["Car"].GetComponent<Rigidbody>().isKinematic = true;
+            scene["DropCamera"].SetActive(true);
             general.Next();
             Engine.Run(1);
             Assert.False(scene.Held());
+            Assert.False(scene["DropCamera"].activeSelf);
             Assert.False(scene[$"Level{n}"].activeSelf);
             Assert.True(scene[$"Level{n % 10 + 1}"].activeSelf);
             Assert.False(scene["GameCompletePanel"].activeSelf);
