@@ -19,14 +19,15 @@ public class CreditVideoAdd : MonoBehaviour
 	public Text RTime;
 	private bool heyzaponce;
 	private bool OnlyOnce2;
+	private Action<string, AdFinishedEventArgs> vungleFinished;
 
 	void Start ()
 	{
 		OnlyOnce2 = true;
 
-		// This subscribes a new handler on every Start, so if the object is created again each
-		// finished Vungle ad adds 100 more than once.
-		Vungle.onAdFinishedEvent += (placementID, args) => {
+		// The handler is kept so that OnDestroy can take it off again; else each object created
+		// again would add 100 more for every finished Vungle ad.
+		Vungle.onAdFinishedEvent += vungleFinished = (placementID, args) => {
 			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") + 100);
 		};
 
@@ -34,6 +35,12 @@ public class CreditVideoAdd : MonoBehaviour
 		admob.Admob.Instance ().loadRewardedVideo (
 			"YOUR_ADMOB_REWARDED_UNIT_ID");
 		admob.Admob.Instance ().rewardedVideoEventHandler += onRewardedEvent;
+	}
+
+	void OnDestroy ()
+	{
+		Vungle.onAdFinishedEvent -= vungleFinished;
+		admob.Admob.Instance ().rewardedVideoEventHandler -= onRewardedEvent;
 	}
 
 	void onRewardedEvent (string eventName, string msg)
@@ -69,6 +76,7 @@ public class CreditVideoAdd : MonoBehaviour
 			admob.Admob.Instance ().showRewardedVideo ();					
 			admob.Admob.Instance ().loadRewardedVideo ("YOUR_ADMOB_REWARDED_UNIT_ID");
 		} else if (HZIncentivizedAd.isAvailable ()) {
+			heyzaponce = false;
 			HZIncentivizedAd.AdDisplayListener listener = delegate (string state, string tag) {
 			if (state.Equals("available")) {
 				PlayerPrefs.SetInt("CLICKABLE5", 0);
@@ -78,8 +86,8 @@ public class CreditVideoAdd : MonoBehaviour
 				Timer.SetActive(true);
 				spin.SetActive(false);
 
-					// heyzaponce is never reset, so the Heyzap bonus of 10 and its show call
-					// happen at most once per object lifetime.
+					// heyzaponce is reset on each request, so the Heyzap bonus of 10 and its show
+					// call happen once per request, however often the listener hears "available".
 					if (!heyzaponce)
 					{
 						PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") + 10);

@@ -234,6 +234,9 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour
 /// </summary>
 public void Select1()
 {
+	// The banner is removed before the scene change so it does not stay on screen over the loading
+	// scene.
+	Admob.Instance().removeNativeBanner("Garage");
 	PlayerPrefs.SetInt("Car1",1);
 			PlayerPrefs.SetInt("Car2",0);
 			PlayerPrefs.SetInt("Car3",0);
@@ -244,8 +247,6 @@ public void Select1()
 			PlayerPrefs.SetInt("Car8",0);
 			PlayerPrefs.SetInt("Car9",0);
 			PlayerPrefs.SetInt("Car10",0);
-			// Unlike Select2 to Select10, this path does not remove the "Garage" native banner
-			// before leaving the scene.
 			Application.LoadLevel("LoadingToEnvironment");
 }
 public void Select2()

@@ -134,7 +134,7 @@ public class ExtrasTests : NewRun
         Assert.Equal((Screen.width, Screen.height), (tex.width, tex.height));
         var intent = AndroidJavaObject.ActivitiesStarted.Single();
         Assert.Equal("android.intent.action.SEND", intent.action);
-        Assert.Equal("image/jpeg", intent.type);
+        Assert.Equal("image/png", intent.type);
         Assert.Equal("Drive with me", intent.extras["android.intent.extra.TEXT"]);
         Assert.Equal("file://" + png, ((AndroidJavaObject)intent.extras["android.intent.extra.STREAM"]).value);
         Assert.Equal(1f, scene["Map"].GetComponent<Image>().color.a);

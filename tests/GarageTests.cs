@@ -168,6 +168,25 @@ public class GarageTests : NewRun
         video.FiveStarButton();
         Assert.Equal(new[] { "AdMob rewarded video" }, Engine.AdsShown);
         Assert.Equal(150, P);
+
+        // With no AdMob video, every other press finds a fetched Heyzap video: each is shown and pays 10.
+        admob.Admob.Instance().showRewardedVideo();
+        Engine.AdsShown.Clear();
+        for (int i = 0; i < 4; i++) video.FiveStarButton();
+        Assert.Equal(new[] { "Heyzap rewarded video", "Heyzap rewarded video" }, Engine.AdsShown);
+        Assert.Equal(170, P);
+
+        // The garage loaded again: a finished Vungle video pays 100 once.
+        Application.LoadLevel("Garage");
+        Engine.Run(1);
+        scene = new Scene();
+        video = scene.Add<CreditVideoAdd>("VideoCredits");
+        video.RTime = scene["Countdown"].AddComponent<Text>();
+        Engine.Run(1);
+        Vungle.init("YOUR_VUNGLE_APP_ID", new[] { "YOUR_VUNGLE_PLACEMENT_ID" });
+        Vungle.loadAd("YOUR_VUNGLE_PLACEMENT_ID");
+        video.FiveStarButton();
+        Assert.Equal(270, P);
     }
 
     [Fact]
