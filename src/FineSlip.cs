@@ -19,10 +19,8 @@ public class FineSlip : MonoBehaviour {
 
 	
 
-		int a = PlayerPrefs.GetInt ("P");
 		// Takes 50 from "P" with no lower bound, so the stored points can go negative.
-		a -= 50;
-		PlayerPrefs.SetInt ("P", a);
+		PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 
 		// Hiding the slip stops Update from queuing more fines.
 		FineSlip1.SetActive(false);

@@ -150,9 +150,7 @@ public class PlayerWarning3 : MonoBehaviour {
 
             // The fine is applied on every entry, not only the first. There is no lower bound. A
             // missing key reads as 0, so a first fine stores -100, and 50 points becomes -50.
-            int p = PlayerPrefs.GetInt("P");
-            p = p - 100;
-            PlayerPrefs.SetInt("P", p);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 100);
         }
 
 
