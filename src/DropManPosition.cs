@@ -9,8 +9,8 @@ public class DropManPosition : MonoBehaviour
     {
 		// Places DropMan at a fixed world position with zero rotation once, when this object
 		// starts.
-		DropMan.transform.position = new Vector3(0.336208f, -0.9155142f, -0.2573868f);
-		DropMan.localEulerAngles = new Vector3(0f,0f,0f);
+		DropMan.position = new Vector3(0.336208f, -0.9155142f, -0.2573868f);
+		DropMan.localEulerAngles = Vector3.zero;
     }
    
     void Update()

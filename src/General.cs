@@ -41,7 +41,7 @@ public class General : MonoBehaviour {
 
 
     public void SetTrue(GameObject Target){
-		Target.gameObject.SetActive (true);
+		Target.SetActive (true);
 	}
 
     public void Next()

@@ -62,7 +62,7 @@ using StartApp;
             {
                 // The bar moves at most Time.deltaTime * speed per step. For example, with speed
                 // 500 and a 0.02 s step it moves 10 units, so a 100 unit gap takes 10 steps.
-                barimage.transform.position = Vector3.MoveTowards(barimage.transform.position, new Vector3(playp.transform.position.x, playp.transform.position.y, playp.transform.position.z), Time.deltaTime * speed);
+                barimage.transform.position = Vector3.MoveTowards(barimage.transform.position, playp.transform.position, Time.deltaTime * speed);
                 // Only the y coordinates are compared. The action fires once MoveTowards has
                 // landed exactly on the target y, and the flag is cleared so it happens only once.
                 if (barimage.transform.position.y == playp.transform.position.y)
@@ -74,7 +74,7 @@ using StartApp;
             }
             if (ratebool)
             {
-                barimage.transform.position = Vector3.MoveTowards(barimage.transform.position, new Vector3(ratep.transform.position.x, ratep.transform.position.y, ratep.transform.position.z), Time.deltaTime * speed);
+                barimage.transform.position = Vector3.MoveTowards(barimage.transform.position, ratep.transform.position, Time.deltaTime * speed);
                 if (barimage.transform.position.y == ratep.transform.position.y)
                 {
                     ratebool = false;
@@ -84,7 +84,7 @@ using StartApp;
             }
             if (morebool)
             {
-                barimage.transform.position = Vector3.MoveTowards(barimage.transform.position, new Vector3(morep.transform.position.x, morep.transform.position.y, morep.transform.position.z), Time.deltaTime * speed);
+                barimage.transform.position = Vector3.MoveTowards(barimage.transform.position, morep.transform.position, Time.deltaTime * speed);
                 if (barimage.transform.position.y == morep.transform.position.y)
                 {
                     morebool = false;
@@ -94,7 +94,7 @@ using StartApp;
             }
             if (sharebool)
             {
-                barimage.transform.position = Vector3.MoveTowards(barimage.transform.position, new Vector3(sharep.transform.position.x, sharep.transform.position.y, sharep.transform.position.z), Time.deltaTime * speed);
+                barimage.transform.position = Vector3.MoveTowards(barimage.transform.position, sharep.transform.position, Time.deltaTime * speed);
                 if (barimage.transform.position.y == sharep.transform.position.y)
                 {
                     // The share action does nothing beyond stopping the bar here.
@@ -104,7 +104,7 @@ using StartApp;
             }
             if (privacybool)
             {
-                barimage.transform.position = Vector3.MoveTowards(barimage.transform.position, new Vector3(privacyp.transform.position.x, privacyp.transform.position.y, privacyp.transform.position.z), Time.deltaTime * speed);
+                barimage.transform.position = Vector3.MoveTowards(barimage.transform.position, privacyp.transform.position, Time.deltaTime * speed);
                 if (barimage.transform.position.y == privacyp.transform.position.y)
                 {
                     privacybool = false;

@@ -24,7 +24,7 @@ public class SettingScript : MonoBehaviour {
 		// steering, and mode 2 uses neither.
 		if (count == 0) {
 			
-			Arrow1.transform.position = new Vector3 (2.257f, -0.080003f, -1.941f);
+			Arrow1.position = new Vector3 (2.257f, -0.080003f, -1.941f);
 			MapPannel.SetActive (false);
 			MapCamera.SetActive (false);
 			RccMainCamera.SetActive (true);

@@ -26,9 +26,9 @@ public class Share : MonoBehaviour
         // coroutine sets them back afterwards.
         for (int i = 0; i < Buttons.Length; i++)
         {
-            Colour = Buttons[i].gameObject.GetComponent<Image>().color;
+            Colour = Buttons[i].GetComponent<Image>().color;
             Colour.a = 0.0f;
-            Buttons[i].gameObject.GetComponent<Image>().color = Colour;
+            Buttons[i].GetComponent<Image>().color = Colour;
 
         }
         buttonShare.enabled = false;
@@ -78,9 +78,9 @@ public class Share : MonoBehaviour
         buttonShare.enabled = true;
         for (int i = 0; i < Buttons.Length; i++)
         {
-            Colour = Buttons[i].gameObject.GetComponent<Image>().color;
+            Colour = Buttons[i].GetComponent<Image>().color;
             Colour.a = 1.0f;
-            Buttons[i].gameObject.GetComponent<Image>().color = Colour;
+            Buttons[i].GetComponent<Image>().color = Colour;
         }
     }
 }
