@@ -368,10 +368,8 @@ public class ColorPannelCar1 : MonoBehaviour
         // The balance is read again below rather than reused. A missing "P" reads as 0 and takes
         // the warning branch. An exact 50 is allowed and leaves 0. For example, 120 becomes 70.
         if (PlayerPrefs.GetInt("P")>=50) {
-            int newvariablename = PlayerPrefs.GetInt("P");
             // This subtraction cannot go below zero because the branch requires at least 50.
-            newvariablename = newvariablename - 50;
-                PlayerPrefs.SetInt("P", newvariablename);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
                 // Storing 1 is what Update tests for, so any other value leaves the colour locked
                 // on screen.
                 PlayerPrefs.SetInt("1PCar2", 1);
@@ -391,9 +389,7 @@ public class ColorPannelCar1 : MonoBehaviour
         
         
         if (PlayerPrefs.GetInt("P")>=50) {
-            int newvariablename = PlayerPrefs.GetInt("P");
-            newvariablename = newvariablename - 50;
-                PlayerPrefs.SetInt("P", newvariablename);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
                 PlayerPrefs.SetInt("1PCar3", 1);
             }
 
@@ -408,9 +404,7 @@ public class ColorPannelCar1 : MonoBehaviour
         
         
         if (PlayerPrefs.GetInt("P")>=50) {
-            int newvariablename = PlayerPrefs.GetInt("P");
-            newvariablename = newvariablename - 50;
-                PlayerPrefs.SetInt("P", newvariablename);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
                 PlayerPrefs.SetInt("1PCar4", 1);
             }
 
@@ -425,9 +419,7 @@ public class ColorPannelCar1 : MonoBehaviour
         
         
         if (PlayerPrefs.GetInt("P")>=50) {
-            int newvariablename = PlayerPrefs.GetInt("P");
-            newvariablename = newvariablename - 50;
-                PlayerPrefs.SetInt("P", newvariablename);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
                 PlayerPrefs.SetInt("1PCar5", 1);
             }
 
@@ -442,9 +434,7 @@ public class ColorPannelCar1 : MonoBehaviour
         
         
         if (PlayerPrefs.GetInt("P")>=50) {
-            int newvariablename = PlayerPrefs.GetInt("P");
-            newvariablename = newvariablename - 50;
-                PlayerPrefs.SetInt("P", newvariablename);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
                 PlayerPrefs.SetInt("1PCar6", 1);
             }
 
@@ -459,9 +449,7 @@ public class ColorPannelCar1 : MonoBehaviour
         
         
         if (PlayerPrefs.GetInt("P")>=50) {
-            int newvariablename = PlayerPrefs.GetInt("P");
-            newvariablename = newvariablename - 50;
-                PlayerPrefs.SetInt("P", newvariablename);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
                 PlayerPrefs.SetInt("1PCar7", 1);
             }
 
@@ -476,9 +464,7 @@ public class ColorPannelCar1 : MonoBehaviour
         
         
         if (PlayerPrefs.GetInt("P")>=50) {
-            int newvariablename = PlayerPrefs.GetInt("P");
-            newvariablename = newvariablename - 50;
-                PlayerPrefs.SetInt("P", newvariablename);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
                 PlayerPrefs.SetInt("1PCar8", 1);
             }
 
@@ -493,9 +479,7 @@ public class ColorPannelCar1 : MonoBehaviour
         
         
         if (PlayerPrefs.GetInt("P")>=50) {
-            int newvariablename = PlayerPrefs.GetInt("P");
-            newvariablename = newvariablename - 50;
-                PlayerPrefs.SetInt("P", newvariablename);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
                 PlayerPrefs.SetInt("1PCar9", 1);
             }
 
@@ -512,9 +496,7 @@ public class ColorPannelCar1 : MonoBehaviour
         // Same price and rule as the other purchase methods. Changing the cost means editing all
         // nine copies.
         if (PlayerPrefs.GetInt("P")>=50) {
-            int newvariablename = PlayerPrefs.GetInt("P");
-            newvariablename = newvariablename - 50;
-                PlayerPrefs.SetInt("P", newvariablename);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
                 PlayerPrefs.SetInt("1PCar10", 1);
             }
 

@@ -351,9 +351,7 @@ public class ColorPannelCar10 : MonoBehaviour
             // The balance is read a second time here rather than reusing the value from the check.
             // Both reads happen in the same call with no write in between, so they return the same
             // value.
-            int a = PlayerPrefs.GetInt("P");
-            a -= 50;
-            PlayerPrefs.SetInt("P", a);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             // Ownership is stored per slot as "10PCar" plus the slot number. The same keys are
             // polled in Update, so the key strings here and there must stay identical.
             PlayerPrefs.SetInt("10PCar2", 1);
@@ -370,9 +368,7 @@ public class ColorPannelCar10 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int a = PlayerPrefs.GetInt("P");
-            a -= 50;
-            PlayerPrefs.SetInt("P", a);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("10PCar3", 1);
         }
         else
@@ -385,9 +381,7 @@ public class ColorPannelCar10 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int a = PlayerPrefs.GetInt("P");
-            a -= 50;
-            PlayerPrefs.SetInt("P", a);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("10PCar4", 1);
         }
         else
@@ -400,9 +394,7 @@ public class ColorPannelCar10 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int a = PlayerPrefs.GetInt("P");
-            a -= 50;
-            PlayerPrefs.SetInt("P", a);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("10PCar5", 1);
         }
         else
@@ -415,9 +407,7 @@ public class ColorPannelCar10 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int a = PlayerPrefs.GetInt("P");
-            a -= 50;
-            PlayerPrefs.SetInt("P", a);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("10PCar6", 1);
         }
         else
@@ -430,9 +420,7 @@ public class ColorPannelCar10 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int a = PlayerPrefs.GetInt("P");
-            a -= 50;
-            PlayerPrefs.SetInt("P", a);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("10PCar7", 1);
         }
         else
@@ -445,9 +433,7 @@ public class ColorPannelCar10 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int a = PlayerPrefs.GetInt("P");
-            a -= 50;
-            PlayerPrefs.SetInt("P", a);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("10PCar8", 1);
         }
         else
@@ -460,9 +446,7 @@ public class ColorPannelCar10 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int a = PlayerPrefs.GetInt("P");
-            a -= 50;
-            PlayerPrefs.SetInt("P", a);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("10PCar9", 1);
         }
         else
@@ -475,9 +459,7 @@ public class ColorPannelCar10 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int a = PlayerPrefs.GetInt("P");
-            a -= 50;
-            PlayerPrefs.SetInt("P", a);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("10PCar10", 1);
         }
         else

@@ -321,9 +321,7 @@ public class ColorPannelCar2 : MonoBehaviour
         {
             // The balance is read a second time here rather than reused from the check. Nothing
             // runs between the two reads on this thread, so both give the same value.
-            var TempPoints = PlayerPrefs.GetInt("P");
-            TempPoints -= 50;
-            PlayerPrefs.SetInt("P", TempPoints);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             // Only this flag changes here. The Buy, U and L objects are switched by Update on a
             // later frame, not by this method.
             PlayerPrefs.SetInt("2PCar2", 1);
@@ -342,9 +340,7 @@ public class ColorPannelCar2 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            var TempPoints = PlayerPrefs.GetInt("P");
-            TempPoints -= 50;
-            PlayerPrefs.SetInt("P", TempPoints);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("2PCar3", 1);
         }
 
@@ -359,9 +355,7 @@ public class ColorPannelCar2 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            var TempPoints = PlayerPrefs.GetInt("P");
-            TempPoints -= 50;
-            PlayerPrefs.SetInt("P", TempPoints);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("2PCar4", 1);
         }
 
@@ -376,9 +370,7 @@ public class ColorPannelCar2 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            var TempPoints = PlayerPrefs.GetInt("P");
-            TempPoints -= 50;
-            PlayerPrefs.SetInt("P", TempPoints);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("2PCar5", 1);
         }
 
@@ -393,9 +385,7 @@ public class ColorPannelCar2 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            var TempPoints = PlayerPrefs.GetInt("P");
-            TempPoints -= 50;
-            PlayerPrefs.SetInt("P", TempPoints);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("2PCar6", 1);
         }
 
@@ -410,9 +400,7 @@ public class ColorPannelCar2 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            var TempPoints = PlayerPrefs.GetInt("P");
-            TempPoints -= 50;
-            PlayerPrefs.SetInt("P", TempPoints);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("2PCar7", 1);
         }
 
@@ -427,9 +415,7 @@ public class ColorPannelCar2 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            var TempPoints = PlayerPrefs.GetInt("P");
-            TempPoints -= 50;
-            PlayerPrefs.SetInt("P", TempPoints);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("2PCar8", 1);
         }
 
@@ -444,9 +430,7 @@ public class ColorPannelCar2 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            var TempPoints = PlayerPrefs.GetInt("P");
-            TempPoints -= 50;
-            PlayerPrefs.SetInt("P", TempPoints);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("2PCar9", 1);
         }
 
@@ -461,9 +445,7 @@ public class ColorPannelCar2 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            var TempPoints = PlayerPrefs.GetInt("P");
-            TempPoints -= 50;
-            PlayerPrefs.SetInt("P", TempPoints);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("2PCar10", 1);
         }
 

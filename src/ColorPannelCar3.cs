@@ -274,9 +274,7 @@ public class ColorPannelCar3 : MonoBehaviour {
 		if(PlayerPrefs.GetInt("P") >= 50) {
 			// "P" is read again rather than reusing the value from the check. Both reads happen in
 			// the same call, so they see the same balance.
-			int min = PlayerPrefs.GetInt("P");
-			min -= 50;
-			PlayerPrefs.SetInt("P",min);
+			PlayerPrefs.SetInt("P",PlayerPrefs.GetInt("P") - 50);
 			PlayerPrefs.SetInt("3PCar2",1);
 		} else {
 			// This class only ever activates the warning. Hiding it again is left to whatever else
@@ -288,9 +286,7 @@ public class ColorPannelCar3 : MonoBehaviour {
 	public GameObject Buy3;
 	public void Purchase3 () {
 		if(PlayerPrefs.GetInt("P") >= 50) {
-			int min = PlayerPrefs.GetInt("P");
-			min -= 50;
-			PlayerPrefs.SetInt("P",min);
+			PlayerPrefs.SetInt("P",PlayerPrefs.GetInt("P") - 50);
 			PlayerPrefs.SetInt("3PCar3",1);
 		} else {
 			NotEnoughCredit.SetActive(true);
@@ -300,9 +296,7 @@ public class ColorPannelCar3 : MonoBehaviour {
 	public GameObject Buy4;
 	public void Purchase4 () {
 		if(PlayerPrefs.GetInt("P") >= 50) {
-			int min = PlayerPrefs.GetInt("P");
-			min -= 50;
-			PlayerPrefs.SetInt("P",min);
+			PlayerPrefs.SetInt("P",PlayerPrefs.GetInt("P") - 50);
 			PlayerPrefs.SetInt("3PCar4",1);
 		} else {
 			NotEnoughCredit.SetActive(true);
@@ -312,9 +306,7 @@ public class ColorPannelCar3 : MonoBehaviour {
 	public GameObject Buy5;
 	public void Purchase5 () {
 		if(PlayerPrefs.GetInt("P") >= 50) {
-			int min = PlayerPrefs.GetInt("P");
-			min -= 50;
-			PlayerPrefs.SetInt("P",min);
+			PlayerPrefs.SetInt("P",PlayerPrefs.GetInt("P") - 50);
 			PlayerPrefs.SetInt("3PCar5",1);
 		} else {
 			NotEnoughCredit.SetActive(true);
@@ -324,9 +316,7 @@ public class ColorPannelCar3 : MonoBehaviour {
 	public GameObject Buy6;
 	public void Purchase6 () {
 		if(PlayerPrefs.GetInt("P") >= 50) {
-			int min = PlayerPrefs.GetInt("P");
-			min -= 50;
-			PlayerPrefs.SetInt("P",min);
+			PlayerPrefs.SetInt("P",PlayerPrefs.GetInt("P") - 50);
 			PlayerPrefs.SetInt("3PCar6",1);
 		} else {
 			NotEnoughCredit.SetActive(true);
@@ -336,9 +326,7 @@ public class ColorPannelCar3 : MonoBehaviour {
 	public GameObject Buy7;
 	public void Purchase7 () {
 		if(PlayerPrefs.GetInt("P") >= 50) {
-			int min = PlayerPrefs.GetInt("P");
-			min -= 50;
-			PlayerPrefs.SetInt("P",min);
+			PlayerPrefs.SetInt("P",PlayerPrefs.GetInt("P") - 50);
 			PlayerPrefs.SetInt("3PCar7",1);
 		} else {
 			NotEnoughCredit.SetActive(true);
@@ -348,9 +336,7 @@ public class ColorPannelCar3 : MonoBehaviour {
 	public GameObject Buy8;
 	public void Purchase8 () {
 		if(PlayerPrefs.GetInt("P") >= 50) {
-			int min = PlayerPrefs.GetInt("P");
-			min -= 50;
-			PlayerPrefs.SetInt("P",min);
+			PlayerPrefs.SetInt("P",PlayerPrefs.GetInt("P") - 50);
 			PlayerPrefs.SetInt("3PCar8",1);
 		} else {
 			NotEnoughCredit.SetActive(true);
@@ -360,9 +346,7 @@ public class ColorPannelCar3 : MonoBehaviour {
 	public GameObject Buy9;
 	public void Purchase9 () {
 		if(PlayerPrefs.GetInt("P") >= 50) {
-			int min = PlayerPrefs.GetInt("P");
-			min -= 50;
-			PlayerPrefs.SetInt("P",min);
+			PlayerPrefs.SetInt("P",PlayerPrefs.GetInt("P") - 50);
 			PlayerPrefs.SetInt("3PCar9",1);
 		} else {
 			NotEnoughCredit.SetActive(true);
@@ -372,9 +356,7 @@ public class ColorPannelCar3 : MonoBehaviour {
 	public GameObject Buy10;
 	public void Purchase10 () {
 		if(PlayerPrefs.GetInt("P") >= 50) {
-			int min = PlayerPrefs.GetInt("P");
-			min -= 50;
-			PlayerPrefs.SetInt("P",min);
+			PlayerPrefs.SetInt("P",PlayerPrefs.GetInt("P") - 50);
 			PlayerPrefs.SetInt("3PCar10",1);
 		} else {
 			NotEnoughCredit.SetActive(true);

@@ -319,11 +319,9 @@ public class ColorPannelCar4 : MonoBehaviour
         // a missing "P" key, a player who has never earned credit always lands in the else branch.
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int currentCredit = PlayerPrefs.GetInt("P");
             // Example: 120 credits becomes 70, and a second purchase leaves 20; the check above
             // keeps the saved balance from going below zero.
-            currentCredit = currentCredit - 50;
-            PlayerPrefs.SetInt("P", currentCredit);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             // Only the flag is set here; the Buy, unlocked and locked objects change on the next
             // frame when Update reads "4PCar2".
             PlayerPrefs.SetInt("4PCar2", 1);
@@ -343,9 +341,7 @@ public class ColorPannelCar4 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int currentCredit = PlayerPrefs.GetInt("P");
-            currentCredit = currentCredit - 50;
-            PlayerPrefs.SetInt("P", currentCredit);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("4PCar3", 1);
         }
         else
@@ -357,9 +353,7 @@ public class ColorPannelCar4 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int currentCredit = PlayerPrefs.GetInt("P");
-            currentCredit = currentCredit - 50;
-            PlayerPrefs.SetInt("P", currentCredit);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("4PCar4", 1);
         }
         else
@@ -371,9 +365,7 @@ public class ColorPannelCar4 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int currentCredit = PlayerPrefs.GetInt("P");
-            currentCredit = currentCredit - 50;
-            PlayerPrefs.SetInt("P", currentCredit);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("4PCar5", 1);
         }
         else
@@ -385,9 +377,7 @@ public class ColorPannelCar4 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int currentCredit = PlayerPrefs.GetInt("P");
-            currentCredit = currentCredit - 50;
-            PlayerPrefs.SetInt("P", currentCredit);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("4PCar6", 1);
         }
         else
@@ -399,9 +389,7 @@ public class ColorPannelCar4 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int currentCredit = PlayerPrefs.GetInt("P");
-            currentCredit = currentCredit - 50;
-            PlayerPrefs.SetInt("P", currentCredit);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("4PCar7", 1);
         }
         else
@@ -413,9 +401,7 @@ public class ColorPannelCar4 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int currentCredit = PlayerPrefs.GetInt("P");
-            currentCredit = currentCredit - 50;
-            PlayerPrefs.SetInt("P", currentCredit);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("4PCar8", 1);
         }
         else
@@ -427,9 +413,7 @@ public class ColorPannelCar4 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int currentCredit = PlayerPrefs.GetInt("P");
-            currentCredit = currentCredit - 50;
-            PlayerPrefs.SetInt("P", currentCredit);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("4PCar9", 1);
         }
         else
@@ -441,9 +425,7 @@ public class ColorPannelCar4 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int currentCredit = PlayerPrefs.GetInt("P");
-            currentCredit = currentCredit - 50;
-            PlayerPrefs.SetInt("P", currentCredit);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("4PCar10", 1);
         }
         else

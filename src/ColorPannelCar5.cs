@@ -340,9 +340,7 @@ public class ColorPannelCar5 : MonoBehaviour
 		// Example: 120 becomes 70, and a second buy leaves 20, which fails the next check.
 		if(PlayerPrefs.GetInt ("P") >= 50)
 		{
-			int Cash = PlayerPrefs.GetInt ("P");
-			Cash = Cash - 50;
-			PlayerPrefs.SetInt ("P", Cash);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			// Setting the flag to 1 is what unlocks the colour. Nothing here resets it, so buying
 			// an already-owned colour again still takes 50 credits.
 			PlayerPrefs.SetInt ("5PCar2", 1);
@@ -360,9 +358,7 @@ public class ColorPannelCar5 : MonoBehaviour
 	{
 		if(PlayerPrefs.GetInt ("P") >= 50)
 		{
-			int Cash = PlayerPrefs.GetInt ("P");
-			Cash = Cash - 50;
-			PlayerPrefs.SetInt ("P", Cash);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("5PCar3", 1);
 		}
 		
@@ -376,9 +372,7 @@ public class ColorPannelCar5 : MonoBehaviour
 	{
 		if(PlayerPrefs.GetInt ("P") >= 50)
 		{
-			int Cash = PlayerPrefs.GetInt ("P");
-			Cash = Cash - 50;
-			PlayerPrefs.SetInt ("P", Cash);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("5PCar4", 1);
 		}
 		
@@ -392,9 +386,7 @@ public class ColorPannelCar5 : MonoBehaviour
 	{
 		if(PlayerPrefs.GetInt ("P") >= 50)
 		{
-			int Cash = PlayerPrefs.GetInt ("P");
-			Cash = Cash - 50;
-			PlayerPrefs.SetInt ("P", Cash);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("5PCar5", 1);
 		}
 		
@@ -408,9 +400,7 @@ public class ColorPannelCar5 : MonoBehaviour
 	{
 		if(PlayerPrefs.GetInt ("P") >= 50)
 		{
-			int Cash = PlayerPrefs.GetInt ("P");
-			Cash = Cash - 50;
-			PlayerPrefs.SetInt ("P", Cash);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("5PCar6", 1);
 		}
 		
@@ -424,9 +414,7 @@ public class ColorPannelCar5 : MonoBehaviour
 	{
 		if(PlayerPrefs.GetInt ("P") >= 50)
 		{
-			int Cash = PlayerPrefs.GetInt ("P");
-			Cash = Cash - 50;
-			PlayerPrefs.SetInt ("P", Cash);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("5PCar7", 1);
 		}
 		
@@ -440,9 +428,7 @@ public class ColorPannelCar5 : MonoBehaviour
 	{
 		if(PlayerPrefs.GetInt ("P") >= 50)
 		{
-			int Cash = PlayerPrefs.GetInt ("P");
-			Cash = Cash - 50;
-			PlayerPrefs.SetInt ("P", Cash);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("5PCar8", 1);
 		}
 		
@@ -456,9 +442,7 @@ public class ColorPannelCar5 : MonoBehaviour
 	{
 		if(PlayerPrefs.GetInt ("P") >= 50)
 		{
-			int Cash = PlayerPrefs.GetInt ("P");
-			Cash = Cash - 50;
-			PlayerPrefs.SetInt ("P", Cash);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("5PCar9", 1);
 		}
 		
@@ -472,9 +456,7 @@ public class ColorPannelCar5 : MonoBehaviour
 	{
 		if(PlayerPrefs.GetInt ("P") >= 50)
 		{
-			int Cash = PlayerPrefs.GetInt ("P");
-			Cash = Cash - 50;
-			PlayerPrefs.SetInt ("P", Cash);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("5PCar10", 1);
 		}
 		

@@ -376,15 +376,12 @@ public class ColorPannelCar6 : MonoBehaviour
         // the notice is shown.
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int newCredits;
 
             // "P" is read a second time instead of reusing the value from the check; both reads
             // happen in the same call, so they match.
-            newCredits = PlayerPrefs.GetInt("P");
-            newCredits = newCredits - 50;
             // Credits are written before the unlock flag; a balance below 50 never reaches here,
             // so the saved balance cannot drop below zero through this path.
-            PlayerPrefs.SetInt("P", newCredits);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
 
             // Neither the price check nor this flag looks at whether colour 2 was already bought,
             // so another call charges 50 again and writes the same 1.
@@ -403,11 +400,8 @@ public class ColorPannelCar6 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int newCredits;
 
-            newCredits = PlayerPrefs.GetInt("P");
-            newCredits = newCredits - 50;
-            PlayerPrefs.SetInt("P", newCredits);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
 
             PlayerPrefs.SetInt("6PCar3", 1);
 
@@ -423,11 +417,8 @@ public class ColorPannelCar6 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int newCredits;
 
-            newCredits = PlayerPrefs.GetInt("P");
-            newCredits = newCredits - 50;
-            PlayerPrefs.SetInt("P", newCredits);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
 
             PlayerPrefs.SetInt("6PCar4", 1);
 
@@ -443,11 +434,8 @@ public class ColorPannelCar6 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int newCredits;
 
-            newCredits = PlayerPrefs.GetInt("P");
-            newCredits = newCredits - 50;
-            PlayerPrefs.SetInt("P", newCredits);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
 
             PlayerPrefs.SetInt("6PCar5", 1);
 
@@ -463,11 +451,8 @@ public class ColorPannelCar6 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int newCredits;
 
-            newCredits = PlayerPrefs.GetInt("P");
-            newCredits = newCredits - 50;
-            PlayerPrefs.SetInt("P", newCredits);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
 
             PlayerPrefs.SetInt("6PCar6", 1);
 
@@ -483,11 +468,8 @@ public class ColorPannelCar6 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int newCredits;
 
-            newCredits = PlayerPrefs.GetInt("P");
-            newCredits = newCredits - 50;
-            PlayerPrefs.SetInt("P", newCredits);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
 
             PlayerPrefs.SetInt("6PCar7", 1);
 
@@ -503,11 +485,8 @@ public class ColorPannelCar6 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int newCredits;
 
-            newCredits = PlayerPrefs.GetInt("P");
-            newCredits = newCredits - 50;
-            PlayerPrefs.SetInt("P", newCredits);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
 
             PlayerPrefs.SetInt("6PCar8", 1);
 
@@ -523,11 +502,8 @@ public class ColorPannelCar6 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int newCredits;
 
-            newCredits = PlayerPrefs.GetInt("P");
-            newCredits = newCredits - 50;
-            PlayerPrefs.SetInt("P", newCredits);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
 
             PlayerPrefs.SetInt("6PCar9", 1);
 
@@ -543,11 +519,8 @@ public class ColorPannelCar6 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int newCredits;
 
-            newCredits = PlayerPrefs.GetInt("P");
-            newCredits = newCredits - 50;
-            PlayerPrefs.SetInt("P", newCredits);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
 
             PlayerPrefs.SetInt("6PCar10", 1);
 

@@ -327,13 +327,11 @@ public class ColorPannelCar7 : MonoBehaviour
         // can buy and is left with 0; with 49 only the notice is shown and nothing is saved.
         if(PlayerPrefs.GetInt("P") >= 50)
         {
-            // Points is read a second time rather than reusing the value from the condition; both
+            // "P" is read a second time rather than reusing the value from the condition; both
             // reads return the same stored value here.
-            int Points = PlayerPrefs.GetInt("P");
             // Worked example: 120 saved points become 70 after one unlock. Another unlock of the
             // same colour charges 50 again, because nothing here checks "7PCar2" before deducting.
-            Points = Points - 50;
-            PlayerPrefs.SetInt("P", Points);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             // Update reads this flag every frame, so setting it to 1 is enough to hide the buy
             // button and swap the matching U and L objects from the next frame on.
             PlayerPrefs.SetInt("7PCar2", 1);
@@ -348,9 +346,7 @@ public class ColorPannelCar7 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int Points = PlayerPrefs.GetInt("P");
-            Points = Points - 50;
-            PlayerPrefs.SetInt("P", Points);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("7PCar3", 1);
         }
         else
@@ -362,9 +358,7 @@ public class ColorPannelCar7 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int Points = PlayerPrefs.GetInt("P");
-            Points = Points - 50;
-            PlayerPrefs.SetInt("P", Points);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("7PCar4", 1);
         }
         else
@@ -376,9 +370,7 @@ public class ColorPannelCar7 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int Points = PlayerPrefs.GetInt("P");
-            Points = Points - 50;
-            PlayerPrefs.SetInt("P", Points);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("7PCar5", 1);
         }
         else
@@ -390,9 +382,7 @@ public class ColorPannelCar7 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int Points = PlayerPrefs.GetInt("P");
-            Points = Points - 50;
-            PlayerPrefs.SetInt("P", Points);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("7PCar6", 1);
         }
         else
@@ -404,9 +394,7 @@ public class ColorPannelCar7 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int Points = PlayerPrefs.GetInt("P");
-            Points = Points - 50;
-            PlayerPrefs.SetInt("P", Points);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("7PCar7", 1);
         }
         else
@@ -418,9 +406,7 @@ public class ColorPannelCar7 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int Points = PlayerPrefs.GetInt("P");
-            Points = Points - 50;
-            PlayerPrefs.SetInt("P", Points);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("7PCar8", 1);
         }
         else
@@ -432,9 +418,7 @@ public class ColorPannelCar7 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int Points = PlayerPrefs.GetInt("P");
-            Points = Points - 50;
-            PlayerPrefs.SetInt("P", Points);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("7PCar9", 1);
         }
         else
@@ -446,9 +430,7 @@ public class ColorPannelCar7 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         {
-            int Points = PlayerPrefs.GetInt("P");
-            Points = Points - 50;
-            PlayerPrefs.SetInt("P", Points);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("7PCar10", 1);
         }
         else

@@ -328,14 +328,11 @@ void Start () {
 		//Is there enough credit?
 		if (PlayerPrefs.GetInt ("P") >= 50) {
 			//If yes, take away the credit
-			int A;
 			// A missing "P" key reads as 0, so a player with no stored credit always reaches the
 			// else branch. For example, 120 credit becomes 70 after one purchase.
-			A = PlayerPrefs.GetInt ("P");
-			A = A - 50;
 			// Credit is written back before the unlock flag. Both go through PlayerPrefs, so both
 			// are read back by Update on the next frame.
-			PlayerPrefs.SetInt ("P", A);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			
 			//Marks this car body color as purchased
 			PlayerPrefs.SetInt("8PCar2", 1);
@@ -352,10 +349,7 @@ void Start () {
 	public void Purchase3 () {
 		// The check is >= 50, so exactly 50 credit succeeds and leaves 0.
 		if (PlayerPrefs.GetInt ("P") >= 50) {
-			int A;
-			A = PlayerPrefs.GetInt ("P");
-			A = A - 50;
-			PlayerPrefs.SetInt ("P", A);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			
 			PlayerPrefs.SetInt("8PCar3", 1);
 		} else {
@@ -368,10 +362,7 @@ void Start () {
 
 	public void Purchase4 () {
 		if (PlayerPrefs.GetInt ("P") >= 50) {
-			int A;
-			A = PlayerPrefs.GetInt ("P");
-			A = A - 50;
-			PlayerPrefs.SetInt ("P", A);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			
 			PlayerPrefs.SetInt("8PCar4", 1);
 		} else {
@@ -382,10 +373,7 @@ void Start () {
 
 	public void Purchase5 () {
 		if (PlayerPrefs.GetInt ("P") >= 50) {
-			int A;
-			A = PlayerPrefs.GetInt ("P");
-			A = A - 50;
-			PlayerPrefs.SetInt ("P", A);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			
 			PlayerPrefs.SetInt("8PCar5", 1);
 		} else {
@@ -396,10 +384,7 @@ void Start () {
 	
 	public void Purchase6 () {
 		if (PlayerPrefs.GetInt ("P") >= 50) {
-			int A;
-			A = PlayerPrefs.GetInt ("P");
-			A = A - 50;
-			PlayerPrefs.SetInt ("P", A);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			
 			PlayerPrefs.SetInt("8PCar6", 1);
 		} else {
@@ -410,10 +395,7 @@ void Start () {
 	
 	public void Purchase7 () {
 		if (PlayerPrefs.GetInt ("P") >= 50) {
-			int A;
-			A = PlayerPrefs.GetInt ("P");
-			A = A - 50;
-			PlayerPrefs.SetInt ("P", A);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			
 			PlayerPrefs.SetInt("8PCar7", 1);
 		} else {
@@ -424,10 +406,7 @@ void Start () {
 	
 	public void Purchase8 () {
 		if (PlayerPrefs.GetInt ("P") >= 50) {
-			int A;
-			A = PlayerPrefs.GetInt ("P");
-			A = A - 50;
-			PlayerPrefs.SetInt ("P", A);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			
 			PlayerPrefs.SetInt("8PCar8", 1);
 		} else {
@@ -438,10 +417,7 @@ void Start () {
 	
 	public void Purchase9 () {
 		if (PlayerPrefs.GetInt ("P") >= 50) {
-			int A;
-			A = PlayerPrefs.GetInt ("P");
-			A = A - 50;
-			PlayerPrefs.SetInt ("P", A);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			
 			PlayerPrefs.SetInt("8PCar9", 1);
 		} else {
@@ -456,10 +432,7 @@ void Start () {
 	/// </summary>
 	public void Purchase10 () {
 		if (PlayerPrefs.GetInt ("P") >= 50) {
-			int A;
-			A = PlayerPrefs.GetInt ("P");
-			A = A - 50;
-			PlayerPrefs.SetInt ("P", A);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			
 			PlayerPrefs.SetInt("8PCar10", 1);
 		} else {

@@ -118,11 +118,9 @@ public class ColorPannelCar9 : MonoBehaviour
         // the else branch.
         if (PlayerPrefs.GetInt("P") >= 50)// If palyer Press and credit earn is greater or equal to 50 than plyer can earn priemum car
         {
-            int Credit = PlayerPrefs.GetInt("P");// credit set become to player credit 
             // Because the check is >= 50, the balance never goes below zero here. For example, 75
             // becomes 25, and exactly 50 becomes 0.
-            Credit = Credit - 50;                // minus 50 credit
-            PlayerPrefs.SetInt("P", Credit);     // store that certified palyer credit after minus
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);     // store that certified palyer credit after minus
             // Nothing checks whether the flag is already 1, so pressing again on an owned colour
             // charges another 50.
             PlayerPrefs.SetInt("9PCar2", 1);     // store that playre earned 2 premium car
@@ -140,9 +138,7 @@ public class ColorPannelCar9 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)// If palyer Press and credit earn is greater or equal to 50 than plyer can earn priemum car
         {
-            int Credit = PlayerPrefs.GetInt("P");// credit set become to player credit 
-            Credit = Credit - 50;                // minus 50 credit
-            PlayerPrefs.SetInt("P", Credit);     // store that certified palyer credit after minus
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);     // store that certified palyer credit after minus
             PlayerPrefs.SetInt("9PCar3", 1);     // store that playre earned 3 premium car
 
         }
@@ -156,9 +152,7 @@ public class ColorPannelCar9 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)// If palyer Press and credit earn is greater or equal to 50 than plyer can earn priemum car
         {
-            int Credit = PlayerPrefs.GetInt("P");// credit set become to player credit 
-            Credit = Credit - 50;                // minus 50 credit
-            PlayerPrefs.SetInt("P", Credit);     // store that certified palyer credit after minus
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);     // store that certified palyer credit after minus
             PlayerPrefs.SetInt("9PCar4", 1);     // store that playre earned 4 premium car
 
         }
@@ -172,9 +166,7 @@ public class ColorPannelCar9 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)// If palyer Press and credit earn is greater or equal to 50 than plyer can earn priemum car
         {
-            int Credit = PlayerPrefs.GetInt("P");// credit set become to player credit 
-            Credit = Credit - 50;                // minus 50 credit
-            PlayerPrefs.SetInt("P", Credit);     // store that certified palyer credit after minus
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);     // store that certified palyer credit after minus
             PlayerPrefs.SetInt("9PCar5", 1);     // store that playre earned 5 premium car
 
         }
@@ -188,9 +180,7 @@ public class ColorPannelCar9 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)// If palyer Press and credit earn is greater or equal to 50 than plyer can earn priemum car
         {
-            int Credit = PlayerPrefs.GetInt("P");// credit set become to player credit 
-            Credit = Credit - 50;                // minus 50 credit
-            PlayerPrefs.SetInt("P", Credit);     // store that certified palyer credit after minus
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);     // store that certified palyer credit after minus
             PlayerPrefs.SetInt("9PCar6", 1);     // store that playre earned 6 premium car
 
         }
@@ -204,9 +194,7 @@ public class ColorPannelCar9 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)// If palyer Press and credit earn is greater or equal to 50 than plyer can earn priemum car
         {
-            int Credit = PlayerPrefs.GetInt("P");// credit set become to player credit 
-            Credit = Credit - 50;                // minus 50 credit
-            PlayerPrefs.SetInt("P", Credit);     // store that certified palyer credit after minus
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);     // store that certified palyer credit after minus
             PlayerPrefs.SetInt("9PCar7", 1);     // store that playre earned 7 premium car
 
         }
@@ -220,9 +208,7 @@ public class ColorPannelCar9 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)// If palyer Press and credit earn is greater or equal to 50 than plyer can earn priemum car
         {
-            int Credit = PlayerPrefs.GetInt("P");// credit set become to player credit 
-            Credit = Credit - 50;                // minus 50 credit
-            PlayerPrefs.SetInt("P", Credit);     // store that certified palyer credit after minus
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);     // store that certified palyer credit after minus
             PlayerPrefs.SetInt("9PCar8", 1);     // store that playre earned 8 premium car
 
         }
@@ -236,9 +222,7 @@ public class ColorPannelCar9 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)// If palyer Press and credit earn is greater or equal to 50 than plyer can earn priemum car
         {
-            int Credit = PlayerPrefs.GetInt("P");// credit set become to player credit 
-            Credit = Credit - 50;                // minus 50 credit
-            PlayerPrefs.SetInt("P", Credit);     // store that certified palyer credit after minus
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);     // store that certified palyer credit after minus
             PlayerPrefs.SetInt("9PCar9", 1);     // store that playre earned 9 premium car
 
         }
@@ -252,9 +236,7 @@ public class ColorPannelCar9 : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("P") >= 50)// If palyer Press and credit earn is greater or equal to 50 than plyer can earn priemum car
         {
-            int Credit = PlayerPrefs.GetInt("P");// credit set become to player credit 
-            Credit = Credit - 50;                // minus 50 credit
-            PlayerPrefs.SetInt("P", Credit);     // store that certified palyer credit after minus
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);     // store that certified palyer credit after minus
             PlayerPrefs.SetInt("9PCar10", 1);     // store that playre earned 10 premium car
 
         }

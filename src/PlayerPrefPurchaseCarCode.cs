@@ -35,9 +35,7 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour
             // Each PurchaseCarN follows this same check-then-subtract shape with its own price.
             if (PlayerPrefs.GetInt("P") >= 1450)
 			{
-				int a = PlayerPrefs.GetInt("P");
-				a -= 1450;
-				PlayerPrefs.SetInt("P", a);
+				PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 1450);
 				// Setting the flag to 1 is what Update reads to unlock the car; calling this again
 				// subtracts the price again, since nothing checks whether the flag is already set.
 				PlayerPrefs.SetInt("PURCar2", 1);
@@ -54,9 +52,7 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour
     {
             if (PlayerPrefs.GetInt("P") >= 1670)
 			{
-				int a = PlayerPrefs.GetInt("P");
-				a -= 1670;
-				PlayerPrefs.SetInt("P", a);
+				PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 1670);
 				PlayerPrefs.SetInt("PURCar3", 1);
 			}
 			else
@@ -69,9 +65,7 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour
     {
             if (PlayerPrefs.GetInt("P") >= 1990)
 			{
-				int a = PlayerPrefs.GetInt("P");
-				a -= 1990;
-                PlayerPrefs.SetInt("P", a);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 1990);
                 PlayerPrefs.SetInt("PURCar4", 1);
 			}
 			else
@@ -84,9 +78,7 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour
     {
             if (PlayerPrefs.GetInt("P") >= 2310)
 			{
-				int a = PlayerPrefs.GetInt("P");
-				a -= 2310;
-                PlayerPrefs.SetInt("P", a);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 2310);
                 PlayerPrefs.SetInt("PURCar5", 1);
 			}
 			else
@@ -99,9 +91,7 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour
     {
             if (PlayerPrefs.GetInt("P") >= 2730)
 			{
-				int a = PlayerPrefs.GetInt("P");
-				a -= 2730;
-                PlayerPrefs.SetInt("P", a);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 2730);
                 PlayerPrefs.SetInt("PURCar6", 1);
 			}
 			else
@@ -114,9 +104,7 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour
     {
             if (PlayerPrefs.GetInt("P") >= 3250)
 			{
-				int a = PlayerPrefs.GetInt("P");
-				a -= 3250;
-                PlayerPrefs.SetInt("P", a);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 3250);
                 PlayerPrefs.SetInt("PURCar7", 1);
 			}
 			else
@@ -129,9 +117,7 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour
     {
             if (PlayerPrefs.GetInt("P") >= 3870)
 			{
-				int a = PlayerPrefs.GetInt("P");
-				a -= 3870;
-                PlayerPrefs.SetInt("P", a);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 3870);
                 PlayerPrefs.SetInt("PURCar8", 1);
 			}
 			else
@@ -144,9 +130,7 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour
     {
             if (PlayerPrefs.GetInt("P") >= 4590)
 			{
-				int a = PlayerPrefs.GetInt("P");
-				a -= 4590;
-                PlayerPrefs.SetInt("P", a);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 4590);
                 PlayerPrefs.SetInt("PURCar9", 1);
 			}
 			else
@@ -159,9 +143,7 @@ public class PlayerPrefPurchaseCarCode : MonoBehaviour
     {
             if (PlayerPrefs.GetInt("P") >= 5410)
 			{
-				int a = PlayerPrefs.GetInt("P");
-				a -= 5410;
-                PlayerPrefs.SetInt("P", a);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 5410);
                 PlayerPrefs.SetInt("PURCar10", 1);
 			}
 			else

@@ -341,9 +341,7 @@ public class WheelPannelCar1 : MonoBehaviour
 		// reaches the warning branch. For example, 120 credits becomes 70, and exactly 50 is
 		// enough, leaving 0.
 		if (PlayerPrefs.GetInt ("P") >= 50) {
-			int P = PlayerPrefs.GetInt ("P");
-			P -= 50;
-			PlayerPrefs.SetInt ("P", P);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			// This only records ownership. The buy, unlocked and locked objects switch on the next
 			// Update call, not here.
 			PlayerPrefs.SetInt ("1PWCar2", 1);
@@ -360,9 +358,7 @@ public class WheelPannelCar1 : MonoBehaviour
 	/// </summary>
 	public void Purchase3() {
 		if (PlayerPrefs.GetInt ("P") >= 50) {
-			int P = PlayerPrefs.GetInt ("P");
-			P -= 50;
-			PlayerPrefs.SetInt ("P", P);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("1PWCar3", 1);
 		} else {
 			NotEnoughCredit.SetActive (true);
@@ -371,9 +367,7 @@ public class WheelPannelCar1 : MonoBehaviour
 
 	public void Purchase4() {
 		if (PlayerPrefs.GetInt ("P") >= 50) {
-			int P = PlayerPrefs.GetInt ("P");
-			P -= 50;
-			PlayerPrefs.SetInt ("P", P);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("1PWCar4", 1);
 		} else {
 			NotEnoughCredit.SetActive (true);
@@ -382,9 +376,7 @@ public class WheelPannelCar1 : MonoBehaviour
 
 	public void Purchase5() {
 		if (PlayerPrefs.GetInt ("P") >= 50) {
-			int P = PlayerPrefs.GetInt ("P");
-			P -= 50;
-			PlayerPrefs.SetInt ("P", P);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("1PWCar5", 1);
 		} else {
 			NotEnoughCredit.SetActive (true);
@@ -393,9 +385,7 @@ public class WheelPannelCar1 : MonoBehaviour
 
 	public void Purchase6() {
 		if (PlayerPrefs.GetInt ("P") >= 50) {
-			int P = PlayerPrefs.GetInt ("P");
-			P -= 50;
-			PlayerPrefs.SetInt ("P", P);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("1PWCar6", 1);
 		} else {
 NotEnoughCredit.SetActive (true);
@@ -404,9 +394,7 @@ NotEnoughCredit.SetActive (true);
 
 	public void Purchase7() {
 		if (PlayerPrefs.GetInt ("P") >= 50) {
-			int P = PlayerPrefs.GetInt ("P");
-			P -= 50;
-			PlayerPrefs.SetInt ("P", P);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("1PWCar7", 1);
 		} else {
 			NotEnoughCredit.SetActive (true);
@@ -415,9 +403,7 @@ NotEnoughCredit.SetActive (true);
 
 	public void Purchase8() {
 		if (PlayerPrefs.GetInt ("P") >= 50) {
-			int P = PlayerPrefs.GetInt ("P");
-			P -= 50;
-			PlayerPrefs.SetInt ("P", P);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("1PWCar8", 1);
 		} else {
 			NotEnoughCredit.SetActive (true);
@@ -426,9 +412,7 @@ NotEnoughCredit.SetActive (true);
 
 	public void Purchase9() {
 		if (PlayerPrefs.GetInt ("P") >= 50) {
-			int P = PlayerPrefs.GetInt ("P");
-			P -= 50;
-			PlayerPrefs.SetInt ("P", P);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("1PWCar9", 1);
 		} else {
 			NotEnoughCredit.SetActive (true);
@@ -437,9 +421,7 @@ NotEnoughCredit.SetActive (true);
 
 	public void Purchase10() {
 		if (PlayerPrefs.GetInt ("P") >= 50) {
-			int P = PlayerPrefs.GetInt ("P");
-			P -= 50;
-			PlayerPrefs.SetInt ("P", P);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("1PWCar10", 1);
 		} else {
 			NotEnoughCredit.SetActive (true);

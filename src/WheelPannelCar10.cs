@@ -349,9 +349,7 @@ public class WheelPannelCar10: MonoBehaviour {
 		// The check and the charge read "P" separately; both run in the same call, so the same
 		// value is seen by each.
 		if (PlayerPrefs.GetInt ("P") >=50) {
-			int InputCredit = PlayerPrefs.GetInt ("P");
-			InputCredit -= 50;
-			PlayerPrefs.SetInt ("P", InputCredit);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			// Writing the ownership key is all that unlocks the wheel; Update swaps the markers on
 			// the next frame.
 			PlayerPrefs.SetInt ("10PWCar2", 1);
@@ -364,9 +362,7 @@ public class WheelPannelCar10: MonoBehaviour {
 
 	public void Purchase3(){
 		if (PlayerPrefs.GetInt ("P") >=50) {
-			int InputCredit = PlayerPrefs.GetInt ("P");
-			InputCredit -= 50;
-			PlayerPrefs.SetInt ("P", InputCredit);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("10PWCar3", 1);
 		} else {
 			NotEnoughCredit.SetActive (true);
@@ -375,9 +371,7 @@ public class WheelPannelCar10: MonoBehaviour {
 
 	public void Purchase4(){
 		if (PlayerPrefs.GetInt ("P") >=50) {
-			int InputCredit = PlayerPrefs.GetInt ("P");
-			InputCredit -= 50;
-			PlayerPrefs.SetInt ("P", InputCredit);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("10PWCar4", 1);
 		} else {
 			NotEnoughCredit.SetActive (true);
@@ -386,9 +380,7 @@ public class WheelPannelCar10: MonoBehaviour {
 
 	public void Purchase5(){
 		if (PlayerPrefs.GetInt ("P") >=50) {
-			int InputCredit = PlayerPrefs.GetInt ("P");
-			InputCredit -= 50;
-			PlayerPrefs.SetInt ("P", InputCredit);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("10PWCar5", 1);
 		} else {
 			NotEnoughCredit.SetActive (true);
@@ -397,9 +389,7 @@ public class WheelPannelCar10: MonoBehaviour {
 		
 	public void Purchase6(){
 		if (PlayerPrefs.GetInt ("P") >=50) {
-			int InputCredit = PlayerPrefs.GetInt ("P");
-			InputCredit -= 50;
-			PlayerPrefs.SetInt ("P", InputCredit);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("10PWCar6", 1);
 		} else {
 			NotEnoughCredit.SetActive (true);
@@ -408,9 +398,7 @@ public class WheelPannelCar10: MonoBehaviour {
 
 	public void Purchase7(){
 		if (PlayerPrefs.GetInt ("P") >=50) {
-			int InputCredit = PlayerPrefs.GetInt ("P");
-			InputCredit -= 50;
-			PlayerPrefs.SetInt ("P", InputCredit);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("10PWCar7", 1);
 		} else {
 			NotEnoughCredit.SetActive (true);
@@ -419,9 +407,7 @@ public class WheelPannelCar10: MonoBehaviour {
 
 	public void Purchase8(){
 		if (PlayerPrefs.GetInt ("P") >=50) {
-			int InputCredit = PlayerPrefs.GetInt ("P");
-			InputCredit -= 50;
-			PlayerPrefs.SetInt ("P", InputCredit);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("10PWCar8", 1);
 		} else {
 			NotEnoughCredit.SetActive (true);
@@ -430,9 +416,7 @@ public class WheelPannelCar10: MonoBehaviour {
 
 	public void Purchase9(){
 		if (PlayerPrefs.GetInt ("P") >=50) {
-			int InputCredit = PlayerPrefs.GetInt ("P");
-			InputCredit -= 50;
-			PlayerPrefs.SetInt ("P", InputCredit);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("10PWCar9", 1);
 		} else {
 			NotEnoughCredit.SetActive (true);
@@ -441,9 +425,7 @@ public class WheelPannelCar10: MonoBehaviour {
 
 	public void Purchase10(){
 		if (PlayerPrefs.GetInt ("P") >=50) {
-			int InputCredit = PlayerPrefs.GetInt ("P");
-			InputCredit -= 50;
-			PlayerPrefs.SetInt ("P", InputCredit);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("10PWCar10", 1);
 		} else {
 			NotEnoughCredit.SetActive (true);

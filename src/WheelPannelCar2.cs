@@ -330,12 +330,10 @@ public class WheelPannelCar2 : MonoBehaviour {
 		// gets the warning. Checking before subtracting keeps the balance at zero or above. For
 		// example, 120 becomes 70, and 49 is refused.
 		if(PlayerPrefs.GetInt("P") >= 50){
-			int credit = PlayerPrefs.GetInt("P");
-			credit = credit - 50;
 			// The check above and this write both read "P" separately. Any other write to "P"
 			// between them in the same call would be lost, so credit changes should stay on one
 			// path.
-			PlayerPrefs.SetInt ("P",credit);
+			PlayerPrefs.SetInt ("P",PlayerPrefs.GetInt ("P") - 50);
 
 			// Buying does not select the style or hide its button directly. Setting this flag is
 			// enough, because Update swaps the buy button for the unlocked marker on the next
@@ -350,9 +348,7 @@ public class WheelPannelCar2 : MonoBehaviour {
 
 	public void Purchase3 () {
 		if(PlayerPrefs.GetInt("P") >= 50){
-			int credit = PlayerPrefs.GetInt("P");
-			credit = credit - 50;
-			PlayerPrefs.SetInt ("P",credit);  
+			PlayerPrefs.SetInt ("P",PlayerPrefs.GetInt ("P") - 50);  
 
 			PlayerPrefs.SetInt ("2PWCar3", 1);
 		} else {
@@ -362,9 +358,7 @@ public class WheelPannelCar2 : MonoBehaviour {
 
 	public void Purchase4 () {
 		if(PlayerPrefs.GetInt("P") >= 50){
-			int credit = PlayerPrefs.GetInt("P");
-			credit = credit - 50;
-			PlayerPrefs.SetInt ("P",credit);  
+			PlayerPrefs.SetInt ("P",PlayerPrefs.GetInt ("P") - 50);  
 
 			PlayerPrefs.SetInt ("2PWCar4", 1);
 		} else {
@@ -374,9 +368,7 @@ public class WheelPannelCar2 : MonoBehaviour {
 
 	public void Purchase5 () {
 		if(PlayerPrefs.GetInt("P") >= 50){
-			int credit = PlayerPrefs.GetInt("P");
-			credit = credit - 50;
-			PlayerPrefs.SetInt ("P",credit);  
+			PlayerPrefs.SetInt ("P",PlayerPrefs.GetInt ("P") - 50);  
 
 			PlayerPrefs.SetInt ("2PWCar5", 1);
 		} else {
@@ -386,9 +378,7 @@ public class WheelPannelCar2 : MonoBehaviour {
 
 	public void Purchase6 () {
 		if(PlayerPrefs.GetInt("P") >= 50){
-			int credit = PlayerPrefs.GetInt("P");
-			credit = credit - 50;
-			PlayerPrefs.SetInt ("P",credit);  
+			PlayerPrefs.SetInt ("P",PlayerPrefs.GetInt ("P") - 50);  
 
 			PlayerPrefs.SetInt ("2PWCar6", 1);
 		} else {
@@ -398,9 +388,7 @@ public class WheelPannelCar2 : MonoBehaviour {
 
 	public void Purchase7 () {
 		if(PlayerPrefs.GetInt("P") >= 50){
-			int credit = PlayerPrefs.GetInt("P");
-			credit = credit - 50;
-			PlayerPrefs.SetInt ("P",credit);  
+			PlayerPrefs.SetInt ("P",PlayerPrefs.GetInt ("P") - 50);  
 
 			PlayerPrefs.SetInt ("2PWCar7", 1);
 		} else {
@@ -410,9 +398,7 @@ public class WheelPannelCar2 : MonoBehaviour {
 
 	public void Purchase8 () {
 		if(PlayerPrefs.GetInt("P") >= 50){
-			int credit = PlayerPrefs.GetInt("P");
-			credit = credit - 50;
-			PlayerPrefs.SetInt ("P",credit);  
+			PlayerPrefs.SetInt ("P",PlayerPrefs.GetInt ("P") - 50);  
 
 			PlayerPrefs.SetInt ("2PWCar8", 1);
 		} else {
@@ -422,9 +408,7 @@ public class WheelPannelCar2 : MonoBehaviour {
 
 	public void Purchase9 () {
 		if(PlayerPrefs.GetInt("P") >= 50){
-			int credit = PlayerPrefs.GetInt("P");
-			credit = credit - 50;
-			PlayerPrefs.SetInt ("P",credit);  
+			PlayerPrefs.SetInt ("P",PlayerPrefs.GetInt ("P") - 50);  
 
 			PlayerPrefs.SetInt ("2PWCar9", 1);
 		} else {
@@ -434,9 +418,7 @@ public class WheelPannelCar2 : MonoBehaviour {
 
 	public void Purchase10 () {
 		if(PlayerPrefs.GetInt("P") >= 50){
-			int credit = PlayerPrefs.GetInt("P");
-			credit = credit - 50;
-			PlayerPrefs.SetInt ("P",credit);  
+			PlayerPrefs.SetInt ("P",PlayerPrefs.GetInt ("P") - 50);  
 
 			PlayerPrefs.SetInt ("2PWCar10", 1);
 		} else {

@@ -315,15 +315,13 @@ public class WheelPannelCar3 : MonoBehaviour {
 		// branch.
 		if(PlayerPrefs.GetInt("P") >= 50)
 		{
-			// Score is read again after the check rather than reusing the first read; both reads
+			// "P" is read again after the check rather than reusing the first read; both reads
 			// see the same stored value because nothing writes "P" in between.
-			int Score = PlayerPrefs.GetInt ("P");
 		
 			// With P at 120, one purchase leaves 70; with P at exactly 50, the guard passes and
 			// the balance becomes 0.
-			Score -= 50;
 		
-			PlayerPrefs.SetInt ("P", Score);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 
 			// Setting this flag is what Update later reacts to; the purchase itself changes no UI
 			// objects here, so the unlock only becomes visible on the next frame.
@@ -337,11 +335,9 @@ public class WheelPannelCar3 : MonoBehaviour {
 	{
 		if(PlayerPrefs.GetInt("P") >= 50)
 		{
-			int Score = PlayerPrefs.GetInt ("P");
 			
-			Score -= 50;
 			
-			PlayerPrefs.SetInt ("P", Score);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			
 			PlayerPrefs.SetInt ("3PWCar3", 1);
 		}
@@ -353,11 +349,9 @@ public class WheelPannelCar3 : MonoBehaviour {
 	{
 		if(PlayerPrefs.GetInt("P") >= 50)
 		{
-			int Score = PlayerPrefs.GetInt ("P");
 			
-			Score -= 50;
 			
-			PlayerPrefs.SetInt ("P", Score);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			
 			PlayerPrefs.SetInt ("3PWCar4", 1);
 		}
@@ -369,11 +363,9 @@ public class WheelPannelCar3 : MonoBehaviour {
 	{
 		if(PlayerPrefs.GetInt("P") >= 50)
 		{
-			int Score = PlayerPrefs.GetInt ("P");
 			
-			Score -= 50;
 			
-			PlayerPrefs.SetInt ("P", Score);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			
 			PlayerPrefs.SetInt ("3PWCar5", 1);
 		}
@@ -385,11 +377,9 @@ public class WheelPannelCar3 : MonoBehaviour {
 	{
 		if(PlayerPrefs.GetInt("P") >= 50)
 		{
-			int Score = PlayerPrefs.GetInt ("P");
 			
-			Score -= 50;
 			
-			PlayerPrefs.SetInt ("P", Score);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			
 			PlayerPrefs.SetInt ("3PWCar6", 1);
 		}
@@ -401,11 +391,9 @@ public class WheelPannelCar3 : MonoBehaviour {
 	{
 		if(PlayerPrefs.GetInt("P") >= 50)
 		{
-			int Score = PlayerPrefs.GetInt ("P");
 			
-			Score -= 50;
 			
-			PlayerPrefs.SetInt ("P", Score);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			
 			PlayerPrefs.SetInt ("3PWCar7", 1);
 		}
@@ -417,11 +405,9 @@ public class WheelPannelCar3 : MonoBehaviour {
 	{
 		if(PlayerPrefs.GetInt("P") >= 50)
 		{
-			int Score = PlayerPrefs.GetInt ("P");
 			
-			Score -= 50;
 			
-			PlayerPrefs.SetInt ("P", Score);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			
 			PlayerPrefs.SetInt ("3PWCar8", 1);
 		}
@@ -433,11 +419,9 @@ public class WheelPannelCar3 : MonoBehaviour {
 	{
 		if(PlayerPrefs.GetInt("P") >= 50)
 		{
-			int Score = PlayerPrefs.GetInt ("P");
 			
-			Score -= 50;
 			
-			PlayerPrefs.SetInt ("P", Score);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			
 			PlayerPrefs.SetInt ("3PWCar9", 1);
 		}
@@ -449,11 +433,9 @@ public class WheelPannelCar3 : MonoBehaviour {
 	{
 		if(PlayerPrefs.GetInt("P") >= 50)
 		{
-			int Score = PlayerPrefs.GetInt ("P");
 			
-			Score -= 50;
 			
-			PlayerPrefs.SetInt ("P", Score);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			
 			PlayerPrefs.SetInt ("3PWCar10", 1);
 		}

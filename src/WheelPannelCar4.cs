@@ -311,12 +311,10 @@ public class WheelPannelCar4 : MonoBehaviour {
         // warning.
         if (PlayerPrefs.GetInt("P") >= 50)
 		{
-			int P = PlayerPrefs.GetInt ("P");
 
 			// Worked number: a balance of 120 becomes 70 after one purchase and 20 after a second;
 			// a third attempt shows the warning instead.
-			P -= 50;
-			PlayerPrefs.SetInt ("P", P);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			// Ownership is stored separately from the selection keys "4DW1".."4DW10", so buying a
 			// wheel does not select it and selecting a wheel does not mark it bought.
 			PlayerPrefs.SetInt ("4PWCar2", 1);
@@ -331,10 +329,8 @@ public class WheelPannelCar4 : MonoBehaviour {
 	public void Purchase3(){
 		if (PlayerPrefs.GetInt("P") >= 50)
 		{
-			int P = PlayerPrefs.GetInt ("P");
 
-				P -= 50;
-				PlayerPrefs.SetInt ("P", P);
+				PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 				PlayerPrefs.SetInt ("4PWCar3", 1);
 
 		}
@@ -347,10 +343,8 @@ public class WheelPannelCar4 : MonoBehaviour {
 	public void Purchase4(){
 		if (PlayerPrefs.GetInt("P") >= 50)
 		{
-			int P = PlayerPrefs.GetInt ("P");
 
-			P -= 50;
-			PlayerPrefs.SetInt ("P", P);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("4PWCar4", 1);
 
 		}
@@ -363,10 +357,8 @@ public class WheelPannelCar4 : MonoBehaviour {
 	public void Purchase5(){
 		if (PlayerPrefs.GetInt("P") >= 50)
 		{
-			int P = PlayerPrefs.GetInt ("P");
 
-			P -= 50;
-			PlayerPrefs.SetInt ("P", P);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("4PWCar5", 1);
 
 		}
@@ -379,10 +371,8 @@ public class WheelPannelCar4 : MonoBehaviour {
 	public void Purchase6(){
 		if (PlayerPrefs.GetInt("P") >= 50)
 		{
-			int P = PlayerPrefs.GetInt ("P");
 
-			P -= 50;
-			PlayerPrefs.SetInt ("P", P);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("4PWCar6", 1);
 
 		}
@@ -395,10 +385,8 @@ public class WheelPannelCar4 : MonoBehaviour {
 	public void Purchase7(){
 		if (PlayerPrefs.GetInt("P") >= 50)
 		{
-			int P = PlayerPrefs.GetInt ("P");
 
-				P -= 50;
-				PlayerPrefs.SetInt ("P", P);
+				PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 				PlayerPrefs.SetInt ("4PWCar7", 1);
 
 		}
@@ -411,10 +399,8 @@ public class WheelPannelCar4 : MonoBehaviour {
 	public void Purchase8(){
 		if (PlayerPrefs.GetInt("P") >= 50)
 		{
-			int P = PlayerPrefs.GetInt ("P");
 
-			P -= 50;
-			PlayerPrefs.SetInt ("P", P);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("4PWCar8", 1);
 
 		}
@@ -427,10 +413,8 @@ public class WheelPannelCar4 : MonoBehaviour {
 	public void Purchase9(){
 		if (PlayerPrefs.GetInt("P") >= 50)
 		{
-			int P = PlayerPrefs.GetInt ("P");
 
-			P -= 50;
-			PlayerPrefs.SetInt ("P", P);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("4PWCar9", 1);
 
 		}
@@ -443,10 +427,8 @@ public class WheelPannelCar4 : MonoBehaviour {
 	public void Purchase10(){
 		if (PlayerPrefs.GetInt("P") >= 50)
 		{
-			int P = PlayerPrefs.GetInt ("P");
 
-			P -= 50;
-			PlayerPrefs.SetInt ("P", P);
+			PlayerPrefs.SetInt ("P", PlayerPrefs.GetInt ("P") - 50);
 			PlayerPrefs.SetInt ("4PWCar10", 1);
 
 		}

@@ -354,9 +354,7 @@ public class WheelPannelCar5 : MonoBehaviour
             
             // Nothing stops a second purchase of the same wheel. If "5PWCar2" is already 1 and the
             // Buy button is still clickable, each click takes another 50 coins.
-            int a = PlayerPrefs.GetInt("P");
-            a = a - 50;
-            PlayerPrefs.SetInt("P", a);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             // Setting this flag to 1 is what Update looks for to unlock wheel 2. Saving the coin
             // balance first means a failure between the two writes loses the coins but not the
             // unlock.
@@ -381,9 +379,7 @@ public class WheelPannelCar5 : MonoBehaviour
         if (PlayerPrefs.GetInt("P") >= 50)
         {
             
-            int a = PlayerPrefs.GetInt("P");
-            a = a - 50;
-            PlayerPrefs.SetInt("P", a);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("5PWCar3", 1);
         }
        
@@ -399,9 +395,7 @@ public class WheelPannelCar5 : MonoBehaviour
         if (PlayerPrefs.GetInt("P") >= 50)
         {
             
-            int a = PlayerPrefs.GetInt("P");
-            a = a - 50;
-            PlayerPrefs.SetInt("P", a);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("5PWCar4", 1);
         }
       
@@ -417,9 +411,7 @@ public class WheelPannelCar5 : MonoBehaviour
         if (PlayerPrefs.GetInt("P") >= 50)
         {
            
-            int a = PlayerPrefs.GetInt("P");
-            a = a - 50;
-            PlayerPrefs.SetInt("P", a);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("5PWCar5", 1);
         }
        
@@ -435,9 +427,7 @@ public class WheelPannelCar5 : MonoBehaviour
         if (PlayerPrefs.GetInt("P") >= 50)
         {
             
-            int a = PlayerPrefs.GetInt("P");
-            a = a - 50;
-            PlayerPrefs.SetInt("P", a);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("5PWCar6", 1);
         }
       
@@ -453,9 +443,7 @@ public class WheelPannelCar5 : MonoBehaviour
         if (PlayerPrefs.GetInt("P") >= 50)
         {
             
-            int a = PlayerPrefs.GetInt("P");
-            a = a - 50;
-            PlayerPrefs.SetInt("P", a);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("5PWCar7", 1);
         }
       
@@ -471,9 +459,7 @@ public class WheelPannelCar5 : MonoBehaviour
         if (PlayerPrefs.GetInt("P") >= 50)
         {
             
-            int a = PlayerPrefs.GetInt("P");
-            a = a - 50;
-            PlayerPrefs.SetInt("P", a);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("5PWCar8", 1);
         }
         
@@ -489,9 +475,7 @@ public class WheelPannelCar5 : MonoBehaviour
         if (PlayerPrefs.GetInt("P") >= 50)
         {
            
-            int a = PlayerPrefs.GetInt("P");
-            a = a - 50;
-            PlayerPrefs.SetInt("P", a);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("5PWCar9", 1);
         }
       
@@ -507,9 +491,7 @@ public class WheelPannelCar5 : MonoBehaviour
         if (PlayerPrefs.GetInt("P") >= 50)
         {
            
-            int a = PlayerPrefs.GetInt("P");
-            a = a - 50;
-            PlayerPrefs.SetInt("P", a);
+            PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
             PlayerPrefs.SetInt("5PWCar10", 1);
         }
         

@@ -336,9 +336,7 @@ public class WheelPannelCar6 : MonoBehaviour {
 			
 			// "P" is read a second time rather than reusing the checked value; nothing between the
 			// two reads changes it.
-			int New = PlayerPrefs.GetInt ("P");
-			New -= 50;
-			PlayerPrefs.SetInt("P", New);
+			PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
 			// Marks style 2 as owned for car 6; Update reads this same key to swap the buy button
 			// for the unlocked marker. Example: with P = 120, one purchase leaves P = 70 and
 			// "6PWCar2" = 1.
@@ -360,9 +358,7 @@ public class WheelPannelCar6 : MonoBehaviour {
 	public void Purchase3() {
 		if (PlayerPrefs.GetInt ("P") >= 50) {
 			
-			int New = PlayerPrefs.GetInt ("P");
-			New -= 50;
-			PlayerPrefs.SetInt("P", New);
+			PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
 			
 			// Key name must match the one Update checks for style 3.
 			PlayerPrefs.SetInt("6PWCar3", 1);
@@ -379,9 +375,7 @@ public class WheelPannelCar6 : MonoBehaviour {
 		
 		if (PlayerPrefs.GetInt ("P") >= 50) {
 			
-			int New = PlayerPrefs.GetInt ("P");
-			New -= 50;
-			PlayerPrefs.SetInt("P", New);
+			PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
 			PlayerPrefs.SetInt("6PWCar4", 1);
 			
 			
@@ -396,9 +390,7 @@ public class WheelPannelCar6 : MonoBehaviour {
 		
 		if (PlayerPrefs.GetInt ("P") >= 50) {
 			
-			int New = PlayerPrefs.GetInt ("P");
-			New -= 50;
-			PlayerPrefs.SetInt("P", New);
+			PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
 			PlayerPrefs.SetInt("6PWCar5", 1);
 			
 			
@@ -414,9 +406,7 @@ public class WheelPannelCar6 : MonoBehaviour {
 		
 		if (PlayerPrefs.GetInt ("P") >= 50) {
 			
-			int New = PlayerPrefs.GetInt ("P");
-			New -= 50;
-			PlayerPrefs.SetInt("P", New);
+			PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
 			PlayerPrefs.SetInt("6PWCar6", 1);
 			
 			
@@ -432,9 +422,7 @@ public class WheelPannelCar6 : MonoBehaviour {
 		
 		if (PlayerPrefs.GetInt ("P") >= 50) {
 			
-			int New = PlayerPrefs.GetInt ("P");
-			New -= 50;
-			PlayerPrefs.SetInt("P", New);
+			PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
 			PlayerPrefs.SetInt("6PWCar7", 1);
 			
 			
@@ -449,9 +437,7 @@ public class WheelPannelCar6 : MonoBehaviour {
 		
 		if (PlayerPrefs.GetInt ("P") >= 50) {
 			
-			int New = PlayerPrefs.GetInt ("P");
-			New -= 50;
-			PlayerPrefs.SetInt("P", New);
+			PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
 			PlayerPrefs.SetInt("6PWCar8", 1);
 			
 			
@@ -466,9 +452,7 @@ public class WheelPannelCar6 : MonoBehaviour {
 		
 		if (PlayerPrefs.GetInt ("P") >= 50) {
 			
-			int New = PlayerPrefs.GetInt ("P");
-			New -= 50;
-			PlayerPrefs.SetInt("P", New);
+			PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
 			PlayerPrefs.SetInt("6PWCar9", 1);
 			
 			
@@ -486,9 +470,7 @@ public class WheelPannelCar6 : MonoBehaviour {
 		
 		if (PlayerPrefs.GetInt ("P") >= 50) {
 			
-			int New = PlayerPrefs.GetInt ("P");
-			New -= 50;
-			PlayerPrefs.SetInt("P", New);
+			PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
 			PlayerPrefs.SetInt("6PWCar10", 1);
 			
 			

@@ -383,9 +383,7 @@ public class WheelPannelCar7 : MonoBehaviour {
         { 
         // The balance is read a second time here rather than reused from the check; both reads
         // happen in the same call, so they see the same value.
-        int a = PlayerPrefs.GetInt("P");
-        a -= 50;
-        PlayerPrefs.SetInt("P", a);
+        PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
         
         // Setting this flag to 1 is the only unlock step. The next Update hides Buy2, shows U2 and
         // hides L2; nothing here changes the buttons directly.
@@ -408,9 +406,7 @@ public class WheelPannelCar7 : MonoBehaviour {
     {
       if (PlayerPrefs.GetInt("P") >=50 )
         { 
-        int a = PlayerPrefs.GetInt("P");
-        a -= 50;
-        PlayerPrefs.SetInt("P", a);
+        PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
         
         PlayerPrefs.SetInt("7PWCar3", 1);
         }
@@ -424,9 +420,7 @@ public class WheelPannelCar7 : MonoBehaviour {
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         { 
-        int a = PlayerPrefs.GetInt("P");
-        a -= 50;
-        PlayerPrefs.SetInt("P", a);
+        PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
         
         PlayerPrefs.SetInt("7PWCar4", 1);
         }
@@ -440,9 +434,7 @@ public class WheelPannelCar7 : MonoBehaviour {
     {
         if (PlayerPrefs.GetInt("P") >=50 )
         { 
-        int a = PlayerPrefs.GetInt("P");
-        a -= 50;
-        PlayerPrefs.SetInt("P", a);
+        PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
         
         PlayerPrefs.SetInt("7PWCar5", 1);
         }
@@ -456,9 +448,7 @@ public class WheelPannelCar7 : MonoBehaviour {
     {
         if (PlayerPrefs.GetInt("P") >=50 )
         { 
-        int a = PlayerPrefs.GetInt("P");
-        a -= 50;
-        PlayerPrefs.SetInt("P", a);
+        PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
         
         PlayerPrefs.SetInt("7PWCar6", 1);
         }
@@ -472,9 +462,7 @@ public class WheelPannelCar7 : MonoBehaviour {
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         { 
-        int a = PlayerPrefs.GetInt("P");
-        a -= 50;
-        PlayerPrefs.SetInt("P", a);
+        PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
         
         PlayerPrefs.SetInt("7PWCar7", 1);
         }
@@ -488,9 +476,7 @@ public class WheelPannelCar7 : MonoBehaviour {
     {
         if (PlayerPrefs.GetInt("P") >= 50)
         { 
-        int a = PlayerPrefs.GetInt("P");
-        a -= 50;
-        PlayerPrefs.SetInt("P", a);
+        PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
         
         PlayerPrefs.SetInt("7PWCar8", 1);
         }
@@ -504,9 +490,7 @@ public class WheelPannelCar7 : MonoBehaviour {
     {
         if (PlayerPrefs.GetInt("P") >=50 )
         { 
-        int a = PlayerPrefs.GetInt("P");
-        a -= 50;
-        PlayerPrefs.SetInt("P", a);
+        PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
         
         PlayerPrefs.SetInt("7PWCar9", 1);
         }
@@ -520,9 +504,7 @@ public class WheelPannelCar7 : MonoBehaviour {
     {
         if (PlayerPrefs.GetInt("P") >=50 )
         { 
-        int a = PlayerPrefs.GetInt("P");
-        a -= 50;
-        PlayerPrefs.SetInt("P", a);
+        PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
         
         PlayerPrefs.SetInt("7PWCar10", 1);
         }

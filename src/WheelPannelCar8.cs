@@ -368,9 +368,7 @@ public class WheelPannelCar8 : MonoBehaviour
             {
                 // Reads the balance again instead of reusing the value from the check. Both reads
                 // happen in the same call, so they give the same number.
-                int totalcash = PlayerPrefs.GetInt("P");
-                totalcash = totalcash - 50;
-                PlayerPrefs.SetInt("P", totalcash);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
                 // The balance is saved before the colour is marked bought. Update picks up this
                 // flag on the next frame and swaps the lock for the unlocked toggle.
                 PlayerPrefs.SetInt("8PWCar2", 1);
@@ -391,9 +389,7 @@ public class WheelPannelCar8 : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("P") >= 50)
             {
-                int totalcash = PlayerPrefs.GetInt("P");
-                totalcash = totalcash - 50;
-                PlayerPrefs.SetInt("P", totalcash);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
                 PlayerPrefs.SetInt("8PWCar3", 1);
 
             }
@@ -410,9 +406,7 @@ public class WheelPannelCar8 : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("P") >= 50)
             {
-                int totalcash = PlayerPrefs.GetInt("P");
-                totalcash = totalcash - 50;
-                PlayerPrefs.SetInt("P", totalcash);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
                 PlayerPrefs.SetInt("8PWCar4", 1);
 
             }
@@ -429,9 +423,7 @@ public class WheelPannelCar8 : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("P") >= 50)
             {
-                int totalcash = PlayerPrefs.GetInt("P");
-                totalcash = totalcash - 50;
-                PlayerPrefs.SetInt("P", totalcash);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
                 PlayerPrefs.SetInt("8PWCar5", 1);
 
             }
@@ -448,9 +440,7 @@ public class WheelPannelCar8 : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("P") >= 50)
             {
-                int totalcash = PlayerPrefs.GetInt("P");
-                totalcash = totalcash - 50;
-                PlayerPrefs.SetInt("P", totalcash);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
                 PlayerPrefs.SetInt("8PWCar6", 1);
 
             }
@@ -467,9 +457,7 @@ public class WheelPannelCar8 : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("P") >= 50)
             {
-                int totalcash = PlayerPrefs.GetInt("P");
-                totalcash = totalcash - 50;
-                PlayerPrefs.SetInt("P", totalcash);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
                 PlayerPrefs.SetInt("8PWCar7", 1);
 
             }
@@ -486,9 +474,7 @@ public class WheelPannelCar8 : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("P") >= 50)
             {
-                int totalcash = PlayerPrefs.GetInt("P");
-                totalcash = totalcash - 50;
-                PlayerPrefs.SetInt("P", totalcash);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
                 PlayerPrefs.SetInt("8PWCar8", 1);
 
             }
@@ -505,9 +491,7 @@ public class WheelPannelCar8 : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("P") >= 50)
             {
-                int totalcash = PlayerPrefs.GetInt("P");
-                totalcash = totalcash - 50;
-                PlayerPrefs.SetInt("P", totalcash);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
                 PlayerPrefs.SetInt("8PWCar9", 1);
 
             }
@@ -526,9 +510,7 @@ public class WheelPannelCar8 : MonoBehaviour
         {
             if (PlayerPrefs.GetInt("P") >= 50)
             {
-                int totalcash = PlayerPrefs.GetInt("P");
-                totalcash = totalcash - 50;
-                PlayerPrefs.SetInt("P", totalcash);
+                PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
                 PlayerPrefs.SetInt("8PWCar10", 1);
 
             }

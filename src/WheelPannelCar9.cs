@@ -325,10 +325,7 @@ public class WheelPannelCar9 : MonoBehaviour {
  	public void Purchase2 () {
   		if (PlayerPrefs.GetInt("P") >= 50)
  		{  
-  			int w;
-  			w=PlayerPrefs.GetInt("P");
-  			w=w- 50;
-  			PlayerPrefs.SetInt("P", w);
+  			PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
   			// Update reads this flag every frame and switches set 2 to the unlocked state.
   			PlayerPrefs.SetInt("9PWCar2", 1);
   		}
@@ -346,10 +343,7 @@ public class WheelPannelCar9 : MonoBehaviour {
 	public void Purchase3 () {
   		if (PlayerPrefs.GetInt("P") >= 50)
  		{  
-  			int w;
-  			w=PlayerPrefs.GetInt("P");
-  			w=w- 50;
-  			PlayerPrefs.SetInt("P", w);
+  			PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
   			PlayerPrefs.SetInt("9PWCar3", 1);
   		}
   		else 
@@ -361,10 +355,7 @@ public class WheelPannelCar9 : MonoBehaviour {
 	public void Purchase4 () {
   		if (PlayerPrefs.GetInt("P") >= 50)
  		{  
-  			int w;
-  			w=PlayerPrefs.GetInt("P");
-  			w=w- 50;
-  			PlayerPrefs.SetInt("P", w);
+  			PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
   			PlayerPrefs.SetInt("9PWCar4", 1);
   		}
   		else 
@@ -376,10 +367,7 @@ public class WheelPannelCar9 : MonoBehaviour {
 	public void Purchase5 () {
   		if (PlayerPrefs.GetInt("P") >= 50)
  		{  
-  			int w;
-  			w=PlayerPrefs.GetInt("P");
-  			w=w- 50;
-  			PlayerPrefs.SetInt("P", w);
+  			PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
   			PlayerPrefs.SetInt("9PWCar5", 1);
   		}
   		else 
@@ -391,10 +379,7 @@ public class WheelPannelCar9 : MonoBehaviour {
 	public void Purchase6 () {
  		if (PlayerPrefs.GetInt("P") >= 50)
  		{  
-  			int w;
-  			w=PlayerPrefs.GetInt("P");
-  			w=w- 50;
-  			PlayerPrefs.SetInt("P", w);
+  			PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
   			PlayerPrefs.SetInt("9PWCar6", 1);
   		}
   		else 
@@ -405,10 +390,7 @@ public class WheelPannelCar9 : MonoBehaviour {
 	
 	public void Purchase7 () {
    		if (PlayerPrefs.GetInt("P") >= 50) {  
-  			int w;
-  			w=PlayerPrefs.GetInt("P");
-  			w=w- 50;
-  			PlayerPrefs.SetInt("P", w);
+  			PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
   			PlayerPrefs.SetInt("9PWCar7", 1);
   		}
   		else {
@@ -418,10 +400,7 @@ public class WheelPannelCar9 : MonoBehaviour {
 	
 	public void Purchase8 () {
  		if (PlayerPrefs.GetInt("P") >= 50) {  
-  			int w;
-  			w=PlayerPrefs.GetInt("P");
-  			w=w- 50;
-  			PlayerPrefs.SetInt("P", w);
+  			PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
   			PlayerPrefs.SetInt("9PWCar8", 1);
   		}
   		else {
@@ -431,10 +410,7 @@ public class WheelPannelCar9 : MonoBehaviour {
 	
 	public void Purchase9 () {
   		if (PlayerPrefs.GetInt("P") >= 50) {  
-  			int w;
-  			w=PlayerPrefs.GetInt("P");
-  			w=w- 50;
-  			PlayerPrefs.SetInt("P", w);
+  			PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
   			PlayerPrefs.SetInt("9PWCar9", 1);
   		}
   		else {
@@ -444,10 +420,7 @@ public class WheelPannelCar9 : MonoBehaviour {
 	
 	public void Purchase10 () {
   		if (PlayerPrefs.GetInt("P") >= 50) {  
-  			int w;
-  			w=PlayerPrefs.GetInt("P");
-  			w=w- 50;
-  			PlayerPrefs.SetInt("P", w);
+  			PlayerPrefs.SetInt("P", PlayerPrefs.GetInt("P") - 50);
   			PlayerPrefs.SetInt("9PWCar10", 1);
   		}
   		else {
