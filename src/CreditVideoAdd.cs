@@ -120,7 +120,7 @@ public class CreditVideoAdd : MonoBehaviour
 	public void ShowAD (string zone = "rewardedVideoZone")
 	{
 		ShowOptions options = new ShowOptions ();
-		options.resultCallback = AdCallbackhanler;
+		options.resultCallback = AdCallbackHandler;
 		
 		Advertisement.Show (zone, options);
 	}
@@ -129,7 +129,7 @@ public class CreditVideoAdd : MonoBehaviour
 	/// <summary>
 	/// The Finished case grants nothing, and a failed ad only shows AdNotAvaliable.
 	/// </summary>
-	private void AdCallbackhanler (ShowResult result)
+	private void AdCallbackHandler (ShowResult result)
 	{
 		switch (result) {
 				
