@@ -42,7 +42,7 @@ public class Car2WBodyColor : MonoBehaviour
             // branch.
             Wheel1.SetActive(true);
             Wheel2.SetActive(false);
-            Wheel3.SetActive(false); ;
+            Wheel3.SetActive(false);
             Wheel4.SetActive(false);
             Wheel5.SetActive(false);
             Wheel6.SetActive(false);
@@ -56,7 +56,7 @@ public class Car2WBodyColor : MonoBehaviour
             Wheel1.SetActive(false);
 
             Wheel2.SetActive(true);
-            Wheel3.SetActive(false); ;
+            Wheel3.SetActive(false);
             Wheel4.SetActive(false);
             Wheel5.SetActive(false);
             Wheel6.SetActive(false);

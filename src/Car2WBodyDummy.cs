@@ -41,7 +41,7 @@ public class Car2WBodyDummy : MonoBehaviour
             // frame.
             Wheel1.SetActive(true);
             Wheel2.SetActive(false);
-            Wheel3.SetActive(false); ;
+            Wheel3.SetActive(false);
             Wheel4.SetActive(false);
             Wheel5.SetActive(false);
             Wheel6.SetActive(false);
@@ -55,7 +55,7 @@ public class Car2WBodyDummy : MonoBehaviour
             Wheel1.SetActive(false);
 
             Wheel2.SetActive(true);
-            Wheel3.SetActive(false); ;
+            Wheel3.SetActive(false);
             Wheel4.SetActive(false);
             Wheel5.SetActive(false);
             Wheel6.SetActive(false);

@@ -24,23 +24,23 @@ public class Car4BodyColor : MonoBehaviour {
 		if (PlayerPrefs.GetInt ("4C1") == 1) {
 			rend.sharedMaterial = Texture [0];
 		} else if (PlayerPrefs.GetInt ("4C2") == 1) {
-			rend.sharedMaterial = Texture [1];;
+			rend.sharedMaterial = Texture [1];
 		} else if (PlayerPrefs.GetInt ("4C3") == 1) {
-			rend.sharedMaterial = Texture [2];;
+			rend.sharedMaterial = Texture [2];
 		} else if (PlayerPrefs.GetInt ("4C4") == 1) {
-			rend.sharedMaterial = Texture [3];;
+			rend.sharedMaterial = Texture [3];
 		} else if (PlayerPrefs.GetInt ("4C5") == 1) {
-			rend.sharedMaterial = Texture [4];;
+			rend.sharedMaterial = Texture [4];
 		} else if (PlayerPrefs.GetInt ("4C6") == 1) {
-			rend.sharedMaterial = Texture [5];;
+			rend.sharedMaterial = Texture [5];
 		} else if (PlayerPrefs.GetInt ("4C7") == 1) {
-			rend.sharedMaterial = Texture [6];;
+			rend.sharedMaterial = Texture [6];
 		} else if (PlayerPrefs.GetInt ("4C8") == 1) {
-			rend.sharedMaterial = Texture [7];;
+			rend.sharedMaterial = Texture [7];
 		} else if (PlayerPrefs.GetInt ("4C9") == 1) {
-			rend.sharedMaterial = Texture [8];;
+			rend.sharedMaterial = Texture [8];
 		} else if (PlayerPrefs.GetInt ("4C10") == 1) {
-			rend.sharedMaterial = Texture [9];;
+			rend.sharedMaterial = Texture [9];
 		}
 		
 

@@ -24,23 +24,23 @@ public class Car4BodyDummy : MonoBehaviour {
 		if (PlayerPrefs.GetInt ("4DC1") == 1) {
 			rend.sharedMaterial = Texture [0];
 		} else if (PlayerPrefs.GetInt ("4DC2") == 1) {
-			rend.sharedMaterial = Texture [1];;
+			rend.sharedMaterial = Texture [1];
 		} else if (PlayerPrefs.GetInt ("4DC3") == 1) {
-			rend.sharedMaterial = Texture [2];;
+			rend.sharedMaterial = Texture [2];
 		} else if (PlayerPrefs.GetInt ("4DC4") == 1) {
-			rend.sharedMaterial = Texture [3];;
+			rend.sharedMaterial = Texture [3];
 		} else if (PlayerPrefs.GetInt ("4DC5") == 1) {
-			rend.sharedMaterial = Texture [4];;
+			rend.sharedMaterial = Texture [4];
 		} else if (PlayerPrefs.GetInt ("4DC6") == 1) {
-			rend.sharedMaterial = Texture [5];;
+			rend.sharedMaterial = Texture [5];
 		} else if (PlayerPrefs.GetInt ("4DC7") == 1) {
-			rend.sharedMaterial = Texture [6];;
+			rend.sharedMaterial = Texture [6];
 		} else if (PlayerPrefs.GetInt ("4DC8") == 1) {
-			rend.sharedMaterial = Texture [7];;
+			rend.sharedMaterial = Texture [7];
 		} else if (PlayerPrefs.GetInt ("4DC9") == 1) {
-			rend.sharedMaterial = Texture [8];;
+			rend.sharedMaterial = Texture [8];
 		} else if (PlayerPrefs.GetInt ("4DC10") == 1) {
-			rend.sharedMaterial = Texture [9];;
+			rend.sharedMaterial = Texture [9];
 		}
 
 

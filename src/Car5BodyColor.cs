@@ -24,23 +24,23 @@ public class Car5BodyColor : MonoBehaviour {
 		if (PlayerPrefs.GetInt ("5C1") == 1) {
 			rend.sharedMaterial = Texture [0];
 		} else if (PlayerPrefs.GetInt ("5C2") == 1) {
-			rend.sharedMaterial = Texture [1];;
+			rend.sharedMaterial = Texture [1];
 		} else if (PlayerPrefs.GetInt ("5C3") == 1) {
-			rend.sharedMaterial = Texture [2];;
+			rend.sharedMaterial = Texture [2];
 		} else if (PlayerPrefs.GetInt ("5C4") == 1) {
-			rend.sharedMaterial = Texture [3];;
+			rend.sharedMaterial = Texture [3];
 		} else if (PlayerPrefs.GetInt ("5C5") == 1) {
-			rend.sharedMaterial = Texture [4];;
+			rend.sharedMaterial = Texture [4];
 		} else if (PlayerPrefs.GetInt ("5C6") == 1) {
-			rend.sharedMaterial = Texture [5];;
+			rend.sharedMaterial = Texture [5];
 		} else if (PlayerPrefs.GetInt ("5C7") == 1) {
-			rend.sharedMaterial = Texture [6];;
+			rend.sharedMaterial = Texture [6];
 		} else if (PlayerPrefs.GetInt ("5C8") == 1) {
-			rend.sharedMaterial = Texture [7];;
+			rend.sharedMaterial = Texture [7];
 		} else if (PlayerPrefs.GetInt ("5C9") == 1) {
-			rend.sharedMaterial = Texture [8];;
+			rend.sharedMaterial = Texture [8];
 		} else if (PlayerPrefs.GetInt ("5C10") == 1) {
-			rend.sharedMaterial = Texture [9];;
+			rend.sharedMaterial = Texture [9];
 		}
 	
 	}

@@ -23,23 +23,23 @@ public class Car5BodyDummy : MonoBehaviour {
 		if (PlayerPrefs.GetInt ("5DC1") == 1) {
 			rend.sharedMaterial = Texture [0];
 		} else if (PlayerPrefs.GetInt ("5DC2") == 1) {
-			rend.sharedMaterial = Texture [1];;
+			rend.sharedMaterial = Texture [1];
 		} else if (PlayerPrefs.GetInt ("5DC3") == 1) {
-			rend.sharedMaterial = Texture [2];;
+			rend.sharedMaterial = Texture [2];
 		} else if (PlayerPrefs.GetInt ("5DC4") == 1) {
-			rend.sharedMaterial = Texture [3];;
+			rend.sharedMaterial = Texture [3];
 		} else if (PlayerPrefs.GetInt ("5DC5") == 1) {
-			rend.sharedMaterial = Texture [4];;
+			rend.sharedMaterial = Texture [4];
 		} else if (PlayerPrefs.GetInt ("5DC6") == 1) {
-			rend.sharedMaterial = Texture [5];;
+			rend.sharedMaterial = Texture [5];
 		} else if (PlayerPrefs.GetInt ("5DC7") == 1) {
-			rend.sharedMaterial = Texture [6];;
+			rend.sharedMaterial = Texture [6];
 		} else if (PlayerPrefs.GetInt ("5DC8") == 1) {
-			rend.sharedMaterial = Texture [7];;
+			rend.sharedMaterial = Texture [7];
 		} else if (PlayerPrefs.GetInt ("5DC9") == 1) {
-			rend.sharedMaterial = Texture [8];;
+			rend.sharedMaterial = Texture [8];
 		} else if (PlayerPrefs.GetInt ("5DC10") == 1) {
-			rend.sharedMaterial = Texture [9];;
+			rend.sharedMaterial = Texture [9];
 		}
 
 	}
